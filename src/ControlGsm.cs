@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using memo_plus;
-using RENLABEXBasicTypes;
 namespace memo_plus
 {
     /// <summary>
@@ -30,6 +29,67 @@ namespace memo_plus
             // copy made with the copy constructor will not remove its source. Only the first match
             // goes, and a missing abonent is ignored.
             abonents.Remove(abonent);
+        }
+    }
+    public class ControlGsmSettings
+    {
+        public int firmware;
+        public int hardwareVersion;
+        public int dataStructureId;
+        public string guestSmsPassword;
+        public string guestClipPassword;
+        public int maxSmsNumber;
+        public int language;
+        public bool addedInformation;
+        public bool confirmControlSms;
+        public bool sendStatusWhenControlled;
+        public bool silentMode;
+        public string in1Name;
+        public string in2Name;
+        public string in3Name;
+        public string in1ActiveNotification;
+        public string in2ActiveNotification;
+        public string in3ActiveNotification;
+        public string in1InactiveNotification;
+        public string in2InactiveNotification;
+        public string in3InactiveNotification;
+        public bool in1NoType;
+        public bool in2NoType;
+        public bool in3NoType;
+        public string out1Name;
+        public string out2Name;
+        public string out3Name;
+        public string out4Name;
+        public bool out1Operable;
+        public bool out2Operable;
+        public bool out3Operable;
+        public bool out4Operable;
+        public int out1ActivTime;
+        public int out2ActivTime;
+        public bool guestControllViaClipWithPassword;
+        public bool guestControllViaSmsWithPassword;
+        public List<int> guestClipControlledChannels;
+        public List<int> guestSmsControlledChannels;
+
+        public ControlGsmSettings()
+        {
+            guestSmsPassword = "";
+            guestClipPassword = "";
+            in1Name = "";
+            in2Name = "";
+            in3Name = "";
+            in1ActiveNotification = "";
+            in2ActiveNotification = "";
+            in3ActiveNotification = "";
+            in1InactiveNotification = "";
+            in2InactiveNotification = "";
+            in3InactiveNotification = "";
+            out1Name = "";
+            out2Name = "";
+            out3Name = "";
+            out4Name = "";
+            guestClipControlledChannels = new List<int>();
+            guestSmsControlledChannels = new List<int>();
         }
     }
     public class ControlGsmAbonents

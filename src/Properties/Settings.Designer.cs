@@ -11,5 +11,17 @@ namespace memo_plus.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("DTM")]
+        public string Manufacturer {
+            get {
+                return ((string)(this["Manufacturer"]));
+            }
+            set {
+                this["Manufacturer"] = value;
+            }
+        }
     }
 }
