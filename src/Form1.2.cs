@@ -507,7 +507,7 @@ namespace memo_plus {
 			file_short_name = localGsmFileDgv.Rows[row_index].Cells[1].Value.ToString();
 			file_description = localGsmFileDgv.Rows[row_index].Cells[2].Value.ToString();
 			file_path = main_directory + "\\backup\\" + file_short_name;
-			edit_gsm_window child_window = new edit_gsm_window();
+			Edit_gsm_window child_window = new Edit_gsm_window();
 			// The final false marks the file as local; the memo version passes true.
 			child_window.Set_parameters_for_view(file_path, file_description, app_language, UpgradeBackups, false);
 			child_window.ShowDialog();
@@ -596,7 +596,7 @@ namespace memo_plus {
 			} else {
 				file_path = my_Memo.GetDeviceBackupPath() + "\\" + file_short_name;
 			}
-			edit_gsm_window child_window = new edit_gsm_window();
+			Edit_gsm_window child_window = new Edit_gsm_window();
 			child_window.Set_parameters_for_view(file_path, file_description, app_language, UpgradeBackups, true);
 			child_window.ShowDialog();
 			return file_short_name;

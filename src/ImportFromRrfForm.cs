@@ -54,7 +54,7 @@ namespace memo_plus
             mPackage.Path = filePath;
             // This replaces the empty ControlGsm created in the constructor. The grid must be
             // loaded after this step.
-            this.importedData = memoProvider.GetControlGsmDataFromBackupFile(mPackage);
+            this.importedData = Read_subscribers(filePath);
 
             //Load abonents into grid
             this.Load_abonents_from_rrf_file();
@@ -67,6 +67,14 @@ namespace memo_plus
         }
 
         #region Methods
+        /// <summary>
+        /// Reads the file named by mPackage as a Control GSM file.
+        /// </summary>
+        protected virtual ControlGsm Read_subscribers(string filePath)
+        {
+            return memoProvider.GetControlGsmDataFromBackupFile(mPackage);
+        }
+
         private void Load_abonents_from_rrf_file()
         {
             this.abonentsGridView.Rows.Clear();         

@@ -38,6 +38,25 @@ namespace memo_plus.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Answers a file dialog when it opens: types the path and presses its open or save button.
+        /// </summary>
+        public static void ChooseFile(FileDialog dialog, string path)
+        {
+            Timer timer = new Timer { Interval = 30 };
+            timer.Tick += (sender, e) =>
+            {
+                Form form = Get<Form>(dialog, "form");
+                if (form != null && form.Visible)
+                {
+                    timer.Dispose();
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Members).Invoke(target, args);
@@ -75,6 +94,34 @@ namespace memo_plus.Tests
         public static void Press(Form form, string button)
         {
             Get<Button>(form, button).PerformClick();
+        }
+    }
+
+    /// <summary>
+    /// Answers every MemoMessageBox that opens while it lives with OK, and keeps its text.
+    /// </summary>
+    sealed class MessageLog : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        readonly HashSet<Form> seen = new HashSet<Form>();
+        readonly Timer timer = new Timer { Interval = 30 };
+
+        public MessageLog()
+        {
+            timer.Tick += (sender, e) =>
+            {
+                foreach (MemoMessageBox box in Application.OpenForms.OfType<MemoMessageBox>().Where(f => f.Visible && seen.Add(f)).ToList())
+                {
+                    Texts.Add(Ui.Get<TextBox>(box, "body_tb").Text);
+                    Ui.Press(box, "ok_bt");
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }
