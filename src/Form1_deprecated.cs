@@ -18,51 +18,6 @@ namespace memo_plus
     {
 
         /// <summary>
-        /// Returns the index of the first controller whose Position equals position, or -1 when no
-        /// controller has it.
-        /// </summary>
-        private int GetControllerIndexFromPosition(List<ReceiverController> controller_list, int position)
-        {
-            int return_index = -1;
-
-            for (int i = 0; i < controller_list.Count; i++)
-            {
-                if (controller_list[i].Position == position)
-                {
-                    return_index = i;
-                    break;
-                }
-            }
-
-            return return_index;
-        }
-
-        /// <summary>
-        /// Returns the positions of all controllers of the same runtime type as the one at
-        /// pattern_position, excluding that controller itself. pattern_position must exist in the
-        /// list, because an index of -1 makes the indexer throw.
-        /// </summary>
-        private int[] GetTheSameTypeControllersPosition(List<ReceiverController> controller_list, int pattern_position)
-        {
-            List<int> positions_list = new List<int>();
-            int[] positions_array;
-            int pattern_index = GetControllerIndexFromPosition(controller_list, pattern_position);
-
-            for (int i = 0; i < controller_list.Count; i++)
-            {
-                if (controller_list[i].GetType() == controller_list[pattern_index].GetType() && i != pattern_index)
-                {
-                    positions_list.Add(controller_list[i].Position);
-                }
-            }     
-
-            positions_array = new int[positions_list.Count];
-            positions_list.CopyTo(positions_array, 0);
-
-            return positions_array;
-        }
-
-        /// <summary>
         /// cgsm is replaced through ref. The method returns false when the provider gives null for
         /// the backup file.
         /// </summary>

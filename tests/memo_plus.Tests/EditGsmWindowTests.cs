@@ -40,16 +40,12 @@ namespace memo_plus.Tests
         /// </summary>
         string WriteGsmFile(string name, params ControlGsmAbonents[] subscribers)
         {
-            string file = folder + "\\" + name;
-            var gsm = new ControlGsm { descryption = name };
-            gsm.abonents.AddRange(subscribers);
-            new MemoPackageProvider().Create_controlgsm_backup(gsm, new MemoPackage { Path = file }, false);
-            return file;
+            return TestFiles.WriteGsm(folder + "\\" + name, subscribers);
         }
 
         ControlGsm ReadFile()
         {
-            return new MemoPackageProvider().GetControlGsmDataFromBackupFile(new MemoPackage { Path = path });
+            return TestFiles.ReadGsm(path);
         }
 
         ControlGsmAbonents Subscriber(ControlGsm gsm, string phone)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DTM.CloudFlex.Models;
-using DTM.CloudFlex.Models.Receivers;
 using DTM.CloudFlex.Models.Receivers.Controllers;
 using memo_plus;
 using Xunit;
@@ -42,24 +41,9 @@ namespace memo_plus.Tests
             return button;
         }
 
-        /// <summary>
-        /// Writes the remotes as Form1.SaveControllersInMemoFile does: 200 slots, an empty Standard
-        /// in every free one.
-        /// </summary>
         string WriteRemotesFile(string name, string description, params ReceiverController[] remotes)
         {
-            var slots = new List<ReceiverController>();
-            for (int i = 0; i < 200; i++)
-            {
-                slots.Add(new Standard());
-            }
-            foreach (var remote in remotes)
-            {
-                slots[remote.Position - 1] = remote;
-            }
-            string path = Path.Combine(folder, name);
-            new MemoPackageProvider().CreateBackup(new Flex868 { Id = 1, Description = description, Controllers = slots }, new MemoPackage { Path = path }, false);
-            return path;
+            return TestFiles.WriteRemotes(Path.Combine(folder, name), description, remotes);
         }
 
         [Fact]
