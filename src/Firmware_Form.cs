@@ -38,6 +38,7 @@ namespace memo_plus
                     zawartoscPliku += enc.GetString(odczyt, 0, licznik);
                     licznik = stream.Read(odczyt, 0, 512);
                 }
+                stream.Close();
             }
             catch (Exception)
             {

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Resources;
 using System.Windows.Forms;
-using DTM.CloudFlex.CommonCore;
 
 
 namespace memo_plus {
@@ -17,9 +16,9 @@ namespace memo_plus {
 				try {
 					FileInfo current_file = new FileInfo(open_file_dl.FileName);
 					string short_name = open_file_dl.FileName;
-					// LastIndexOf keeps the backslash, so short_name starts with one and is
+					// LastIndexOf keeps the separator, so short_name starts with one and is
 					// appended straight onto the folder path. For "C:\a\b.bak" it yields "\b.bak".
-					short_name = short_name.Substring(short_name.LastIndexOf('\\'));
+					short_name = short_name.Substring(short_name.LastIndexOf(Path.DirectorySeparatorChar));
 					// FileInfo.CopyTo without overwrite throws if the file already exists in the
 					// backup folder; the empty catch swallows that and any other failure, so the
 					// list is just reloaded unchanged.
@@ -287,9 +286,9 @@ namespace memo_plus {
 				try {
 					FileInfo current_file = new FileInfo(open_file_dl.FileName);
 					string short_name = open_file_dl.FileName;
-					// As with backups, the substring keeps the leading backslash, so no separator
+					// As with backups, the substring keeps the leading separator, so no separator
 					// is added after "\\firmware".
-					short_name = short_name.Substring(short_name.LastIndexOf('\\'));
+					short_name = short_name.Substring(short_name.LastIndexOf(Path.DirectorySeparatorChar));
 					current_file.CopyTo(main_directory + "\\firmware" + short_name);
 				} catch {
 				}

@@ -4,45 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
-using DTM_CloudFlex.CommonCore;
 
 
 namespace memo_plus
 {
     public partial class Form1 : Form
     {
-        #region Variables
-
-        private string main_directory;
-        private string app_language;
-
-        private DataGridView memo_firmware_dgv;
-        private Panel firmware_filter_pn;
-        private DataGridView memo_backup_dgv;
-        private Button copyFileToLocalBt;
-        private Button removeFirmwareFromLocalBt;
-        private DataGridView local_firmware_dgv;
-        private Button copyFirmwareToMemoBt;
-        private Button copyFirmwareToLocalBt;
-        private Button removeFirmwareFromMemoBt;
-        private DataGridView mbh_dgv;
-        private DataGridView lfh_dgv;
-        private DataGridView mfh_dgv;
-        private DataGridViewCheckBoxColumn mbh_check_cl;
-        private DataGridViewCheckBoxColumn mb_check_cl;
-        private Button removeFileFromMemoBt;
-        private DataGridViewCheckBoxColumn mfh_check_cl;
-        private DataGridViewCheckBoxColumn lfh_check_cl;
-        private DataGridViewCheckBoxColumn mf_check_cl;
-        private DataGridViewCheckBoxColumn lf_check_cl;
-        private MemoDevice my_Memo;
-
-        private string warning;
-        private List<int> mainFileIndex;
-        private string cannotCreateDirectoryMess;
-        private string cannotWriteToSettingsFile;
-
-        #endregion
         #region Events
 
         private void mbh_dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -340,6 +340,7 @@ namespace memo_plus
 				Load_control_gsm_data_from_file(ref my_Gsm, text3);
 				string desc = globFileDesc;
 				Save_control_gsm_in_file(ref my_Gsm, text3, false, desc);
+				Load_local_backups();
 			}
 		}
 

@@ -8,14 +8,7 @@ using Microsoft.Win32;
 using System.Threading;
 using System.IO;
 using System.Drawing.Imaging;
-using DTM.CloudFlex.Models.CodePlug;
-using DTM.CloudFlex.Models.Receivers.Configuration;
 using DTM.CloudFlex.Models.Receivers.Controllers;
-using DTM.CloudFlex.Models.Receivers.Firmware;
-using DTM.CloudFlex.Models.Receivers.Operation;
-using DTM.CloudFlex.Serializers;
-using DTM.CloudFlex.Models.Receivers.Configuration.ControlGSM;
-using DTM.CloudFlex.Models.Receivers.Operation.ControlGSM;
 
 namespace memo_plus
 {
@@ -58,6 +51,24 @@ namespace memo_plus
 		internal const uint ERROR_SUCCESS = 0;
 		internal const uint ERROR_NO_MORE_ITEMS = 259;
 		internal const uint SPDRP_HARDWAREID = 0x00000001;
+
+		[StructLayout(LayoutKind.Sequential)]
+		internal struct SP_DEVICE_INTERFACE_DATA
+		{
+			internal uint cbSize;
+			internal System.Guid InterfaceClassGuid;
+			internal uint Flags;
+			internal IntPtr Reserved;
+		}
+
+		[StructLayout(LayoutKind.Sequential)]
+		internal struct SP_DEVINFO_DATA
+		{
+			internal uint cbSize;
+			internal System.Guid ClassGuid;
+			internal uint DevInst;
+			internal IntPtr Reserved;
+		}
 
 		/* methods */
 		[DllImport("setupapi.dll", SetLastError = true, CharSet = CharSet.Unicode)]

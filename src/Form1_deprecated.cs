@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using DTM.CloudFlex.Models.Receivers.Controllers;
-using DTM.CloudFlex.Models.Receivers.Commands;
 using System.Net.NetworkInformation;
 
 namespace memo_plus

@@ -92,7 +92,7 @@ namespace memo_plus
             System.IO.DirectoryInfo DirectoryInf = new System.IO.DirectoryInfo(path);
             try
             {
-                firmware_files = DirectoryInf.GetFiles("*.cdf");
+                firmware_files = DirectoryInf.GetFiles("*.CDF");
             }
             catch (Exception)
             {
