@@ -773,7 +773,7 @@ namespace memo_plus
 						removeGsmFileFromLocalBt.Enabled = true;
 						if (my_Memo.GetPluggedStatus())
 						{
-							copyFileToMemoBt.Enabled = true;
+							copyGsmFileToMemoBt.Enabled = true;
 						}
 						for (int i = 0; i < localGsmFileDgv.RowCount; i++)
 						{
@@ -784,7 +784,7 @@ namespace memo_plus
 						// With more than one row checked the single-file options are switched off.
 						if (localGsmFileDgv.RowCount != 1)
 						{
-							Set_local_options(false);
+							Set_local_gsm_options(false);
 						}
 					}
 				}
@@ -792,7 +792,7 @@ namespace memo_plus
 				{
 					localGsmFileHeaderDgv.Rows[e.RowIndex].Cells[0].Value = false;
 					removeGsmFileFromLocalBt.Enabled = false;
-					copyFileToMemoBt.Enabled = false;
+					copyGsmFileToMemoBt.Enabled = false;
 					for (int j = 0; j < localGsmFileDgv.RowCount; j++)
 					{
 						localGsmFileDgv.Rows[j].Cells[0].Value = false;
@@ -817,7 +817,7 @@ namespace memo_plus
 					{
 						memoGsmFileHeaderDgv.Rows[e.RowIndex].Cells[0].Value = true;
 						removeGsmFileFromMemoBt.Enabled = true;
-						copyFileToLocalBt.Enabled = true;
+						copyGsmFileToLocalBt.Enabled = true;
 						for (int i = 0; i < memoGsmFileDgv.RowCount; i++)
 						{
 							memoGsmFileDgv.Rows[i].Cells[0].Value = true;
@@ -834,7 +834,7 @@ namespace memo_plus
 						}
 						if (memoGsmFileDgv.RowCount != 1)
 						{
-							Set_memo_options(false);
+							Set_memo_gsm_options(false);
 						}
 					}
 				}
@@ -842,7 +842,7 @@ namespace memo_plus
 				{
 					memoGsmFileHeaderDgv.Rows[e.RowIndex].Cells[0].Value = false;
 					removeGsmFileFromMemoBt.Enabled = false;
-					copyFileToLocalBt.Enabled = false;
+					copyGsmFileToLocalBt.Enabled = false;
 					for (int j = 0; j < memoGsmFileDgv.RowCount; j++)
 					{
 						memoGsmFileDgv.Rows[j].Cells[0].Value = false;

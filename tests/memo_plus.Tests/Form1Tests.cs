@@ -404,7 +404,8 @@ namespace memo_plus.Tests
             TestFiles.WriteGsm(Local("GSM.RRF"), new ControlGsmAbonents("Jan", "600100200"));
             Start();
             PlugMemo();
-            ClickRow("localGsmFileDgv", 0);
+            Ui.Call(window, "localGsmFileHeaderDgv_CellContentClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.True(Ui.Get<Button>(window, "copyGsmFileToMemoBt").Enabled);
             Ui.Click(window, "copyGsmFileToMemoBt_Click");
             Assert.Equal(new[] { "GSM.RRF" }, Column(Grid("memoGsmFileDgv"), 1));
             Assert.True(File.Exists(Path.Combine(memo, "BACKUP", "GSM.RRF")));
@@ -415,7 +416,8 @@ namespace memo_plus.Tests
             Assert.False(File.Exists(Path.Combine(memo, "BACKUP", "GSM.RRF")));
 
             File.Delete(Local("GSM.RRF"));
-            ClickRow("memoGsmFileDgv", 0);
+            Ui.Call(window, "memoGsmFileHeaderDgv_CellContentClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.True(Ui.Get<Button>(window, "copyGsmFileToLocalBt").Enabled);
             Ui.Click(window, "copyGsmFileToLocalBt_Click");
             Assert.Equal("600100200", TestFiles.ReadGsm(Local("GSM.RRF")).abonents.Single().phoneNumber);
         }
