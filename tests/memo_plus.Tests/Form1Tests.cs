@@ -68,10 +68,11 @@ namespace memo_plus.Tests
 
         /// <summary>
         /// Lays the Memo out in a folder and hands it to the window as plug_memo_timer_Tick does
-        /// when SetDevicePath finds it.
+        /// when SetDevicePath finds it; the test takes the timer's place.
         /// </summary>
         void PlugMemo()
         {
+            Ui.Get<Timer>(window, "plug_memo_timer").Stop();
             object device = Ui.Get<object>(window, "my_Memo");
             Ui.Set(device, "path", memo);
             Ui.Set(device, "backup_path", memo + "\\BACKUP\\");
@@ -108,7 +109,7 @@ namespace memo_plus.Tests
             Assert.Equal(new[] { "RX2.CDF", "RX2", "14" }, Grid("local_firmware_dgv").Rows[0].Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value.ToString()));
         }
 
-        Rename_Form AnswerRename(string name, string description)
+        static void AnswerRename(string name, string description)
         {
             Ui.Answer<Rename_Form>(rename =>
             {
@@ -116,7 +117,6 @@ namespace memo_plus.Tests
                 Ui.Get<TextBox>(rename, "description_tb").Text = description;
                 Ui.Press(rename, "ok_bt");
             });
-            return null;
         }
 
         static string Description(string path)

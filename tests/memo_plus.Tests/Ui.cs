@@ -28,7 +28,7 @@ namespace memo_plus.Tests
             timer.Tick += (sender, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !answered.Contains(f));
-                if (form != null && !answered.Contains(form))
+                if (form != null)
                 {
                     answered.Add(form);
                     timer.Dispose();
