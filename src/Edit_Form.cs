@@ -154,14 +154,11 @@ namespace memo_plus
         }
 
         /// <summary>
-        /// Pastes from the checked remote's position, or from the first free one when none is
-        /// checked.
+        /// Pastes from the first free position.
         /// </summary>
         private void paste_bt_Click(object sender, EventArgs e)
         {
-            int[] rows = GetCheckedRows();
-            int first_position = rows.Length > 0 ? controllers[rows[0]].Position : GetFirstFreePosition(controllers);
-            PasteController(controllers, clipboard, first_position);
+            PasteController(controllers, clipboard, GetFirstFreePosition(controllers));
             Changed();
         }
 

@@ -84,7 +84,7 @@ namespace memo_plus {
         }
 
         public void Set_parameters_for_view(string filePath, string descryption, string language, Closer closeInfo, bool fileFromMemo) {
-            this.Text = "Memo manager - " + filePath.Substring(filePath.LastIndexOf("\\"));
+            this.Text = "Memo manager - " + filePath.Substring(filePath.LastIndexOf("\\") + 1);
             mPackage.Path = filePath;
             deviceData = memoProvider.GetControlGsmDataFromBackupFile(mPackage);
             deviceData.descryption = descryption;
@@ -663,10 +663,11 @@ namespace memo_plus {
                     }
                 }
                 memoProvider.Create_controlgsm_backup(deviceData, mPackage, true);
-                // deviceData is replaced by what was just written, so the list in memory matches
-                // the file. The reload does not carry the description, so it is set again.
+                // deviceData is replaced by what was just written, so the list in memory and the
+                // grid match the file. The reload does not carry the description, so it is set again.
                 deviceData = memoProvider.GetControlGsmDataFromBackupFile(mPackage);
                 deviceData.descryption = descryption;
+                Search_by_phone_and_description();
             }
         }
 

@@ -289,9 +289,9 @@ namespace memo_plus
 					globFileName += ".RRF";
 				}
 				// The clash check looks at both local grids, because backup and GSM files share
-				// one folder; on a clash a generated name replaces the typed one and the user is
-				// told which name was used.
-				if (Check_local_name_for_already_exist(globFileName))
+				// one folder; the file's own name is no clash. On a clash a generated name
+				// replaces the typed one and the user is told which name was used.
+				if (globFileName != prev_local_backup_name && Check_local_name_for_already_exist(globFileName))
 				{
 					globFileName = Get_new_name(globFileName, FileLocation.localBackup);
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
@@ -328,7 +328,7 @@ namespace memo_plus
 				{
 					globFileName += ".RRF";
 				}
-				if (Check_local_name_for_already_exist(globFileName))
+				if (globFileName != prev_local_backup_name && Check_local_name_for_already_exist(globFileName))
 				{
 					globFileName = Get_new_name(globFileName, FileLocation.localBackup);
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
@@ -423,7 +423,7 @@ namespace memo_plus
 				{
 					globFileName += ".RRF";
 				}
-				if (Check_memo_name_for_already_exist(globFileName))
+				if (globFileName != prev_memo_backup_name && Check_memo_name_for_already_exist(globFileName))
 				{
 					if (DetectMainFile(num, false))
 					{
@@ -486,7 +486,7 @@ namespace memo_plus
 				{
 					globFileName += ".RRF";
 				}
-				if (Check_memo_name_for_already_exist(globFileName))
+				if (globFileName != prev_memo_backup_name && Check_memo_name_for_already_exist(globFileName))
 				{
 					if (DetectMainFile(num, true))
 					{

@@ -142,12 +142,13 @@ namespace memo_plus.Tests
         }
 
         [Fact]
-        public void PasteWithNothingCheckedFillsTheFreePositionsFromTheLowest()
+        public void PasteFillsTheFreePositionsFromTheLowestAlsoWithARemoteChecked()
         {
             string path = File_with_remotes("A.RRF", 1, 2, 4);
             clipboard.Add(new Standard { SerialNumber = "7001" });
             clipboard.Add(new Standard { SerialNumber = "7002" });
             Edit_Form window = Open(path);
+            Check(window, 1);
             Ui.Click(window, "paste_bt_Click");
             Ui.Click(window, "save_bt_Click");
 

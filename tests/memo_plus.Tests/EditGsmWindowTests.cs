@@ -156,9 +156,18 @@ namespace memo_plus.Tests
             });
             Ui.Click(window, "importFromCsvBt_Click");
             Save();
+            CheckRow(Grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["aPhoneColumn"].Value.Equals("48500600800")).Index);
+            Ui.Answer<Subscriber_Options>(options =>
+            {
+                Ui.Get<TextBox>(options, "descryptionBox").Text = "Tomasz";
+                Ui.Press(options, "saveBt");
+            });
+            Ui.Click(window, "editSubscriberBt_Click");
+            Save();
 
             ControlGsm read = ReadFile();
             Assert.Equal(4, read.abonents.Count);
+            Assert.Equal("Tomasz", Subscriber(read, "48500600800").descryption.TrimEnd('\0'));
             Assert.Equal("Kasia", Subscriber(read, "500600700").descryption.TrimEnd('\0'));
             Assert.Equal(new[] { 2 }, Subscriber(read, "500600700").clipControlledChannels);
             Assert.Equal(new[] { 2 }, Subscriber(read, "48500600800").clipControlledChannels);

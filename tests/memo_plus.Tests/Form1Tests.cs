@@ -163,6 +163,13 @@ namespace memo_plus.Tests
             Assert.Equal("inny opis", Description(Local("INNY.RRF")));
             Assert.Equal(new[] { "1004" }, TestFiles.ReadRemotes(Local("INNY.RRF")).Select(r => r.SerialNumber));
             Assert.Equal(new[] { "inny opis" }, Column(Grid("local_backup_dgv"), 2));
+
+            ClickRow("local_backup_dgv", 0);
+            AnswerRename("INNY.RRF", "trzeci opis");
+            Ui.Click(window, "l_rename_bt_Click");
+            Assert.Equal(new[] { "INNY.RRF" }, Column(Grid("local_backup_dgv"), 1));
+            Assert.Equal("trzeci opis", Description(Local("INNY.RRF")));
+            Assert.Empty(messages.Texts);
         }
 
         [Fact]
@@ -292,6 +299,11 @@ namespace memo_plus.Tests
             Ui.Click(window, "m_rename_bt_Click");
             Assert.Equal(new[] { "B.RRF" }, Column(Grid("memo_backup_dgv"), 1));
             Assert.Equal("nowy opis", Description(Path.Combine(memo, "BACKUP", "B.RRF")));
+            ClickRow("memo_backup_dgv", 0);
+            AnswerRename("B.RRF", "trzeci opis");
+            Ui.Click(window, "m_rename_bt_Click");
+            Assert.Equal(new[] { "B.RRF" }, Column(Grid("memo_backup_dgv"), 1));
+            Assert.Equal("trzeci opis", Description(Path.Combine(memo, "BACKUP", "B.RRF")));
 
             ClickRow("memo_backup_dgv", 0);
             Ui.Click(window, "memo_file_bt_Click");
@@ -362,6 +374,11 @@ namespace memo_plus.Tests
             Assert.Equal(new[] { "BRAMA.RRF" }, Column(Grid("localGsmFileDgv"), 1));
             Assert.Equal(new[] { "brama wjazdowa" }, Column(Grid("localGsmFileDgv"), 2));
             Assert.False(File.Exists(Local("STEROWNIK.RRF")));
+            ClickRow("localGsmFileDgv", 0);
+            AnswerRename("BRAMA.RRF", "brama boczna");
+            Ui.Click(window, "changeGsmFileNameBt_Click");
+            Assert.Equal(new[] { "BRAMA.RRF" }, Column(Grid("localGsmFileDgv"), 1));
+            Assert.Equal(new[] { "brama boczna" }, Column(Grid("localGsmFileDgv"), 2));
         }
 
         [Fact]
@@ -387,14 +404,17 @@ namespace memo_plus.Tests
             Start();
             ClickRow("localGsmFileDgv", 0);
             string[] phones = null;
+            string title = null;
             Ui.Answer<Edit_gsm_window>(editor =>
             {
                 phones = Column(Ui.Get<DataGridView>(editor, "abonentsGridView"), 2);
+                title = editor.Text;
                 editor.Close();
             });
             Ui.Click(window, "editGsmFileBt_Click");
 
             Assert.Equal(new[] { "600100200" }, phones);
+            Assert.Equal("Memo manager - GSM.RRF", title);
             Assert.Equal(true, Grid("localGsmFileDgv").Rows[0].Cells[0].Value);
         }
 
@@ -414,6 +434,11 @@ namespace memo_plus.Tests
             Ui.Click(window, "setAsMainGsmFileBt_Click");
             Assert.True(File.Exists(Path.Combine(memo, "GSM.RRF")));
             Assert.False(File.Exists(Path.Combine(memo, "BACKUP", "GSM.RRF")));
+            ClickRow("memoGsmFileDgv", 0);
+            AnswerRename("GSM.RRF", "glowny");
+            Ui.Click(window, "changeGsmFileNameInMemoBt_Click");
+            Assert.Equal(new[] { "GSM.RRF" }, Column(Grid("memoGsmFileDgv"), 1));
+            Assert.Equal(new[] { "glowny" }, Column(Grid("memoGsmFileDgv"), 2));
 
             File.Delete(Local("GSM.RRF"));
             Ui.Call(window, "memoGsmFileHeaderDgv_CellContentClick", null, new DataGridViewCellEventArgs(0, 0));
