@@ -12,7 +12,7 @@ namespace memo_plus
 		private string[] file_names;		
 		private string firmware_path;
 		private Upgrader upgrade_firmware;
-		string adres = "http://firmware-server.example/firmware/firmware.txt";
+		string adres = "https://firmware-server.example/firmware/firmware.txt";
         string zawartoscPliku = "";
 		private bool not_connected;
 
@@ -152,7 +152,7 @@ namespace memo_plus
 
         private void ReadFilesInfo()
         {
-           string adr = "http://firmware-server.example/firmware/";
+           string adr = "https://firmware-server.example/firmware/";
 
             foreach(string file in file_names)
             {                      
@@ -167,12 +167,16 @@ namespace memo_plus
                         Stream stream = webrespond.GetResponseStream();
 
                         byte[] file_info = new byte[23];
-                        stream.Read(file_info, 0, 23);
+                        int got = 0, n;
+                        while (got < 23 && (n = stream.Read(file_info, got, 23 - got)) > 0)
+                        {
+                            got += n;
+                        }
                         stream.Close();
                         webrespond.Close();
 
                         int version = file_info[22]; //0-255
-                        int receiver_lenth = 0;
+                        int receiver_lenth = 12;
                         for (int i = 0; i < 12; i++)
                         {
                             if (file_info[i + 10] == 0x00)

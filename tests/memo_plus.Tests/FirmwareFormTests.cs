@@ -5,17 +5,19 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Xunit;
 
 namespace memo_plus.Tests
 {
     /// <summary>
-    /// The firmware server stand-in, started for the tests of the class.
+    /// The firmware server stand-in, started for the tests of the class, and its certificate.
     /// </summary>
     public sealed class FirmwareServer : IDisposable
     {
         public readonly string Files;
+        public readonly X509Certificate Certificate;
         public readonly int Port = FreePort();
         readonly Process server;
 
@@ -42,6 +44,7 @@ namespace memo_plus.Tests
                     System.Threading.Thread.Sleep(100);
                 }
             }
+            Certificate = new X509Certificate(Convert.FromBase64String(File.ReadAllText(Path.Combine(folder, "cert.pem")).Split(new[] { "-----" }, StringSplitOptions.None)[2]));
         }
 
         public static int FreePort()
@@ -62,7 +65,7 @@ namespace memo_plus.Tests
 
     /// <summary>
     /// Firmware_Form opened as Form1's firmware_bt_Click opens it, its requests sent to the
-    /// stand-in as a proxy.
+    /// stand-in as a proxy, and the stand-in's certificate trusted.
     /// </summary>
     public class FirmwareFormTests : IClassFixture<FirmwareServer>, IDisposable
     {
@@ -80,12 +83,14 @@ namespace memo_plus.Tests
         public void Dispose()
         {
             WebRequest.DefaultWebProxy = proxy;
+            ServicePointManager.ServerCertificateValidationCallback = null;
             Directory.Delete(folder, true);
         }
 
         Firmware_Form Open(int port)
         {
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => certificate.Equals(server.Certificate);
             var form = new Firmware_Form();
             form.SetParams("pl", folder + "\\", () => upgrades++);
             return form;

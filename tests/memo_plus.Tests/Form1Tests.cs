@@ -578,6 +578,7 @@ namespace memo_plus.Tests
             Start();
             System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
             System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:" + server.Port);
+            System.Net.ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => certificate.Equals(server.Certificate);
             try
             {
                 Ui.Answer<Firmware_Form>(download =>
@@ -590,6 +591,7 @@ namespace memo_plus.Tests
             finally
             {
                 System.Net.WebRequest.DefaultWebProxy = proxy;
+                System.Net.ServicePointManager.ServerCertificateValidationCallback = null;
             }
 
             Assert.Equal(new[] { "GSM_V7.CDF", "RX2_V14.CDF", "RX4_V21.CDF" }, Column(Grid("local_firmware_dgv"), 1));
