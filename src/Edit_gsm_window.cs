@@ -179,7 +179,7 @@ namespace memo_plus {
             for (int i = 0; i < abonentsGridView.RowCount; i++) {
                 if ((bool)abonentsGridView.Rows[i].Cells[0].Value) {
                     selectedAbonents.Add(i);
-                    if (deviceData.abonents[i].adminRole) {
+                    if (Get_subscriber_data_from_list(i).adminRole) {
                         abonentsGridView.Rows[i].DefaultCellStyle.ForeColor = Color.Chocolate;
                         abonentsGridView.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Chocolate;
                     } else {
@@ -187,7 +187,7 @@ namespace memo_plus {
                         abonentsGridView.Rows[i].DefaultCellStyle.SelectionForeColor = Color.FromArgb(119, 175, 220);
                     }
                 } else {
-                    if (deviceData.abonents[i].adminRole) {
+                    if (Get_subscriber_data_from_list(i).adminRole) {
                         abonentsGridView.Rows[i].DefaultCellStyle.ForeColor = Color.FromArgb(96, 59, 6);
                         abonentsGridView.Rows[i].DefaultCellStyle.SelectionForeColor = Color.FromArgb(96, 59, 6);
                     } else {
@@ -552,7 +552,7 @@ namespace memo_plus {
                                         saveBt.Enabled = true;
                                         save2Bt.Enabled = true;
                                     } else {
-                                        Show_message(monitHeader, errorIdMess_5);
+                                        Show_message(monitHeader, errorIdMess_4);
                                         break;
                                     }
                                 }
@@ -612,7 +612,7 @@ namespace memo_plus {
                                     saveBt.Enabled = true;
                                     save2Bt.Enabled = true;
                                 } else {
-                                    Show_message(monitHeader, errorIdMess_5);
+                                    Show_message(monitHeader, errorIdMess_4);
                                     break;
                                 }
                             }
@@ -637,17 +637,22 @@ namespace memo_plus {
         }
 
         private void saveBt_Click(object sender, EventArgs e) {
-            Save_data_in_file(true);
-            dataWasChange = false;
-            saveBt.Enabled = false;
-            save2Bt.Enabled = false;
+            if (Save_data_in_file(true)) {
+                dataWasChange = false;
+                saveBt.Enabled = false;
+                save2Bt.Enabled = false;
+            }
         }
 
-        private void Save_data_in_file(bool fromButton) {
+        /// <summary>
+        /// Returns false when nothing was saved.
+        /// </summary>
+        private bool Save_data_in_file(bool fromButton) {
             // If a guest password option is ticked with an empty password, nothing is saved and
             // only a message is shown.
             if ((guestClipControlWithPasswordBox.Checked && clipPasswordBox.Text.Length == 0) || (guestSmsControlWithPasswordBox.Checked && smsPasswordBox.Text.Length == 0)) {
                 Show_message(monitHeader, errorIdMess_6);
+                return false;
             } else {
                 deviceData.settings = Get_settings_data_form_view();
                 // The written file always holds at least 50 entries. Missing slots are padded with
@@ -669,6 +674,7 @@ namespace memo_plus {
                 deviceData.descryption = descryption;
                 Search_by_phone_and_description();
             }
+            return true;
         }
 
 
@@ -730,7 +736,8 @@ namespace memo_plus {
 
         /// <summary>
         /// With no changes, the form closes straight away. Otherwise Cancel keeps it open, Abort
-        /// closes without saving, and any other answer saves first.
+        /// closes without saving, and any other answer saves first; a save that fails keeps it
+        /// open too.
         /// </summary>
         private void Edit_Control_GSM_FormClosing(object sender, FormClosingEventArgs e) {
             if (!dataWasChange) {
@@ -742,13 +749,16 @@ namespace memo_plus {
                     e.Cancel = true;
                 } else if (result == DialogResult.Abort) {
                     CloseInformer(retVal);
-                } else {
-                    Save_data_in_file(false);
+                } else if (Save_data_in_file(false)) {
                     CloseInformer(retVal);
+                } else {
+                    e.Cancel = true;
                 }
             }
-            MemoMessageBox complete = new MemoMessageBox(monitHeader, mainFileInfo);
-            complete.ShowDialog();
+            if (!e.Cancel) {
+                MemoMessageBox complete = new MemoMessageBox(monitHeader, mainFileInfo);
+                complete.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -1028,7 +1038,7 @@ namespace memo_plus {
                     for (int i = 0; i < abonentsGridView.RowCount; i++) {
                         abonentsGridView.Rows[i].Cells[0].Value = true;
                         selectedAbonents.Add(i);
-                        if (deviceData.abonents[i].adminRole) {
+                        if (Get_subscriber_data_from_list(i).adminRole) {
                             abonentsGridView.Rows[i].DefaultCellStyle.ForeColor = Color.Chocolate;
                             abonentsGridView.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Chocolate;
                         } else {
@@ -1044,7 +1054,7 @@ namespace memo_plus {
                     for (int i = 0; i < abonentsGridView.RowCount; i++) {
                         abonentsGridView.Rows[i].Cells[0].Value = false;
                         selectedAbonents.Clear();
-                        if (deviceData.abonents[i].adminRole) {
+                        if (Get_subscriber_data_from_list(i).adminRole) {
                             abonentsGridView.Rows[i].DefaultCellStyle.ForeColor = Color.FromArgb(96, 59, 6);
                             abonentsGridView.Rows[i].DefaultCellStyle.SelectionForeColor = Color.FromArgb(96, 59, 6);
                         } else {

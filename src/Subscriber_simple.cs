@@ -39,6 +39,7 @@ namespace memo_plus
         private void Set_language()
         {
             saveBt.Text = Properties.Messages.save_label;
+            cancelBt.Text = Properties.Messages.cancel_label;
             abonentsSettingsGroup.Text = Properties.Messages.subscriber_settings_label;
             clipCtrlLb.Text = Properties.Messages.clip_ctrl_label;
             smsCtrlLb.Text = Properties.Messages.sms_ctrl_label;

@@ -206,6 +206,22 @@ namespace memo_plus.Tests
         }
 
         [Fact]
+        public void GuestPasswordOptionWithNoPasswordKeepsTheChangesUnsavedAndTheWindowOpen()
+        {
+            Ui.Get<TextBox>(window, "out1NameBox").Text = "Brama";
+            Ui.Get<CheckBox>(window, "guestSmsControlWithPasswordBox").Checked = true;
+            Save();
+            Assert.True(Ui.Get<Button>(window, "saveBt").Enabled);
+
+            Ui.Answer<Save_Form>(save => Ui.Press(save, "save_bt"));
+            window.Close();
+            Assert.True(window.Visible);
+            Assert.Empty(closed);
+            Assert.Equal(new[] { Messages.error_message_id_6, Messages.error_message_id_6 }, messages.Texts);
+            Assert.Equal("", ReadFile().settings.out1Name.TrimEnd('\0'));
+        }
+
+        [Fact]
         public void SubscribersAreExportedToAText()
         {
             string text = Path.Combine(folder, "export.txt");
