@@ -747,11 +747,15 @@ namespace memo_plus
 
         /// <summary>
         /// The single row of control_grid_dgv acts as the header, and its checkbox toggles every
-        /// editable row. Checking gives each row the lowest free slot, and unchecking frees each
-        /// row's slot.
+        /// editable row. Checking gives each unchecked row the lowest free slot, and unchecking
+        /// frees each row's slot.
         /// </summary>
         private void control_grid_dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex != 0)
+            {
+                return;
+            }
             if(!(bool)control_grid_dgv.Rows[e.RowIndex].Cells[0].Value)
             {
                 control_grid_dgv.Rows[e.RowIndex].Cells[0].Value = true;
@@ -759,7 +763,7 @@ namespace memo_plus
 
                 for (int i = 0; i < context_grid_dgv.RowCount; i++)
                 {
-                    if (!context_grid_dgv.Rows[i].ReadOnly)
+                    if (!context_grid_dgv.Rows[i].ReadOnly && !(bool)context_grid_dgv.Rows[i].Cells[0].Value)
                     {
                         context_grid_dgv.Rows[i].Cells[0].Value = true;
                         context_grid_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.FromArgb(119, 175, 220);

@@ -747,7 +747,7 @@ namespace memo_plus
 
             try
             {
-                f_stream = new FileStream(file_name, FileMode.Open);
+                f_stream = new FileStream(file_name, FileMode.Open, FileAccess.Read);
                 f_stream.Position = 4;
                 f_stream.Read(desc_bytes, 0, 40);
             }
@@ -825,7 +825,7 @@ namespace memo_plus
 
             try
             {
-                FileStream f_stream = new FileStream(file_name, FileMode.Open);
+                FileStream f_stream = new FileStream(file_name, FileMode.Open, FileAccess.Read);
                 f_stream.Position = 22;
                 byte[] f_ver = new byte[1];
                 f_stream.Read(f_ver, 0, 1);

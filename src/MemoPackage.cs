@@ -17,9 +17,9 @@ namespace memo_plus
         {
             try
             {
-                // FileMode.Open requires an existing file and opens it read-write by default. Any
+                // FileMode.Open requires an existing file, which is opened for reading only. Any
                 // failure gives null, so callers must check for it.
-                return new FileStream(Path, FileMode.Open);
+                return new FileStream(Path, FileMode.Open, FileAccess.Read);
             }
             catch (Exception)
             {

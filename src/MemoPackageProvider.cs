@@ -316,7 +316,7 @@ namespace memo_plus
                 try
                 {
                     f.Read(stringDecription, 0, 40);
-                    int stringLength=0;
+                    int stringLength=40;
                     for(int i = 0; i< stringDecription.Length; i++)
                     {
                         if (stringDecription[i] == 0)
@@ -342,7 +342,7 @@ namespace memo_plus
                     f.Read(bufor, 0, 40);
                     odszyfrowaneDane = Decrypt_data(bufor);
 
-                    if (odszyfrowaneDane[0] != 0)
+                    if ((odszyfrowaneDane[0] | odszyfrowaneDane[1] | odszyfrowaneDane[2] | odszyfrowaneDane[3]) != 0)
                     {
                         single_controller = CreateController(odszyfrowaneDane[19]);
                         if (single_controller is Standard433) { is433 = true; } else { is433 = false; }
@@ -873,7 +873,7 @@ namespace memo_plus
 
                     portion[4] = 0;
                     portion[5] = 0;
-                    portion[6] = 0;
+                    portion[6] = (byte)data.maxSmsNumber;
                     portion[7] = (byte)data.language;
 
                     if (data.addedInformation) { bits |= 1; }
@@ -1557,28 +1557,28 @@ namespace memo_plus
                         {
                             portion[0] = 0;
                             portion[1] = 4;
-                            if (data.descryption.Length > 8)
+                            byte[] temp_String = System.Text.Encoding.GetEncoding(65001).GetBytes(data.descryption);
+                            if (temp_String.Length > 8)
                             {
                                 p = 8;
                             }
                             else
                             {
-                                p = data.descryption.Length;
+                                p = temp_String.Length;
                             }
-                            byte[] temp_String = System.Text.Encoding.GetEncoding(65001).GetBytes(data.descryption);
                             for (i = 0; i < p; i++)
                             {
                                 portion[2 + i] = temp_String[i];
                             }
                             portion[10] = 0;
                             portion[11] = 5;
-                            if (data.descryption.Length > 16)
+                            if (temp_String.Length > 16)
                             {
                                 p = 8;
                             }
                             else
                             {
-                                p = data.descryption.Length - 8;
+                                p = temp_String.Length - 8;
                             }
                             for (i = 0; i < p; i++)
                             {
@@ -1590,22 +1590,22 @@ namespace memo_plus
                         {
                             portion[0] = 0;
                             portion[1] = 6;
-                            if (data.descryption.Length > 24)
+                            byte[] temp_String = System.Text.Encoding.GetEncoding(65001).GetBytes(data.descryption);
+                            if (temp_String.Length > 24)
                             {
                                 p = 8;
                             }
                             else
                             {
-                                p = data.descryption.Length - 16;
+                                p = temp_String.Length - 16;
                             }
-                            byte[] temp_String = System.Text.Encoding.GetEncoding(65001).GetBytes(data.descryption);
                             for (i = 0; i < p; i++)
                             {
                                 portion[2 + i] = temp_String[16 + i];
                             }
                             portion[10] = 0;
                             portion[11] = 7;
-                            if (data.descryption.Length > 24)
+                            if (temp_String.Length > 24)
                             {
                                 if (temp_String.Length > 32)
                                 {
@@ -1613,7 +1613,7 @@ namespace memo_plus
                                 }
                                 else
                                 {
-                                    p = data.descryption.Length - 24;
+                                    p = temp_String.Length - 24;
                                 }
                                 for (i = 0; i < p; i++)
                                 {
@@ -1656,7 +1656,7 @@ namespace memo_plus
                 try
                 {
                     fs.Read(stringDecription, 0, 40);
-                    int stringLength = 0;
+                    int stringLength = 40;
                     for (int i = 0; i < stringDecription.Length; i++)
                     {
                         if (stringDecription[i] == 0)
@@ -1795,24 +1795,25 @@ namespace memo_plus
                 case 2:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 4);
-                    if (abonent.adminRole) { abonent.adminPassword = memoryString; }
+                    if (abonent.adminRole) { abonent.adminPassword = memoryString.TrimEnd('\0'); }
                     if (abonent.phoneNumber != "0000000000000000") { control.abonents.Add(abonent); }
                     break;
                 // Frame #4 - first part of description
                 case 4:
                     if (abonent.phoneNumber != "0000000000000000")
                     {
-                        memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
-                        memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 8);
+                        memoryBytes = new byte[32];
+                        Array.Copy(buffer, 2, memoryBytes, 0, 8);
+                        Array.Copy(buffer, 12, memoryBytes, 8, 8);
                     }
                     break;
                 // Frame #6 - second part of description
                 case 6:
                     if (abonent.phoneNumber != "0000000000000000")
                     {
-                        memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
-                        memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 8);
-                        control.abonents[control.abonents.Count - 1].descryption = memoryString;
+                        Array.Copy(buffer, 2, memoryBytes, 16, 8);
+                        Array.Copy(buffer, 12, memoryBytes, 24, 8);
+                        control.abonents[control.abonents.Count - 1].descryption = System.Text.Encoding.GetEncoding(65001).GetString(memoryBytes).TrimEnd('\0');
                     }
                     break;
             }
@@ -1834,13 +1835,13 @@ namespace memo_plus
                     break;
                 case 4:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 2);
-                    settings.guestSmsPassword = memoryString;
+                    settings.guestSmsPassword = memoryString.TrimEnd('\0');
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 4, 6);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 8);
                     break;
                 case 6:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 4);
-                    settings.guestClipPassword = memoryString;
+                    settings.guestClipPassword = memoryString.TrimEnd('\0');
 
                     settings.maxSmsNumber = buffer[6];
                     settings.language = buffer[7];
@@ -1865,7 +1866,7 @@ namespace memo_plus
                     break;
                 case 14:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 6);
-                    settings.in1ActiveNotification = memoryString;
+                    settings.in1ActiveNotification = memoryString.TrimEnd('\0');
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 8, 2);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 8);
                     break;
@@ -1885,7 +1886,7 @@ namespace memo_plus
                     break;
                 case 22:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 4);
-                    settings.in1InactiveNotification = memoryString;
+                    settings.in1InactiveNotification = memoryString.TrimEnd('\0');
                     if ((buffer[6] & 0x01) == 0) { settings.in1NoType = true; }
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 8, 2);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 8);
@@ -1893,7 +1894,7 @@ namespace memo_plus
                 case 24:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 2);
-                    settings.in1Name = memoryString;
+                    settings.in1Name = memoryString.TrimEnd('\0');
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 14, 6);
                     break;
                 case 26:
@@ -1912,7 +1913,7 @@ namespace memo_plus
                 // Input #2 notifications
                 case 32:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
-                    settings.in2ActiveNotification = memoryString;
+                    settings.in2ActiveNotification = memoryString.TrimEnd('\0');
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 8);
                     break;
                 case 34:
@@ -1931,7 +1932,7 @@ namespace memo_plus
                 // Input #2 inactive notification, name and enable flag
                 case 40:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 6);
-                    settings.in2InactiveNotification = memoryString;
+                    settings.in2InactiveNotification = memoryString.TrimEnd('\0');
                     if ((buffer[8] & 0x01) == 0)
                     {
                         settings.in2NoType = true;
@@ -1942,7 +1943,7 @@ namespace memo_plus
                 case 42:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 4);
-                    settings.in2Name = memoryString;
+                    settings.in2Name = memoryString.TrimEnd('\0');
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 16, 4);
                     break;
                 case 44:
@@ -1962,7 +1963,7 @@ namespace memo_plus
                 case 50:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 2);
-                    settings.in3ActiveNotification = memoryString;
+                    settings.in3ActiveNotification = memoryString.TrimEnd('\0');
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 14, 6);
                     break;
                 case 52:
@@ -1981,14 +1982,14 @@ namespace memo_plus
                 // Input #3 inactive notification
                 case 58:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
-                    settings.in3InactiveNotification = memoryString;
+                    settings.in3InactiveNotification = memoryString.TrimEnd('\0');
                     if ((buffer[12] & 0x01) == 0) { settings.in3NoType = true; }
                     memoryString = System.Text.Encoding.GetEncoding(65001).GetString(buffer, 14, 6);
                     break;
                 case 60:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 6);
-                    settings.in3Name = memoryString;
+                    settings.in3Name = memoryString.TrimEnd('\0');
                     settings.out1ActivTime = buffer[18] | (buffer[19] << 8);
                     break;
                 case 62:
@@ -2011,7 +2012,7 @@ namespace memo_plus
                 // Output #1 name, output #2 activation time and flags
                 case 0:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 6);
-                    settings.out1Name = memoryString;
+                    settings.out1Name = memoryString.TrimEnd('\0');
                     settings.out2ActivTime = buffer[8] | (buffer[9] << 8);
                     if ((buffer[12] & 0x02) != 0) { settings.guestClipControlledChannels.Add(2); }
                     if ((buffer[12] & 0x04) != 0) { settings.guestSmsControlledChannels.Add(2); }
@@ -2023,7 +2024,7 @@ namespace memo_plus
                 case 2:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 6);
-                    settings.out2Name = memoryString;
+                    settings.out2Name = memoryString.TrimEnd('\0');
                     break;
                 case 4:
                     if ((buffer[2] & 0x02) != 0) { settings.guestClipControlledChannels.Add(3); }
@@ -2037,7 +2038,7 @@ namespace memo_plus
                 // Output #3 name, output #4 flags
                 case 6:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 6);
-                    settings.out3Name = memoryString;
+                    settings.out3Name = memoryString.TrimEnd('\0');
 
                     if ((buffer[12] & 0x02) != 0) { settings.guestClipControlledChannels.Add(4); }
                     if ((buffer[12] & 0x04) != 0) { settings.guestSmsControlledChannels.Add(4); }
@@ -2050,7 +2051,7 @@ namespace memo_plus
                 case 8:
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 2, 8);
                     memoryString += System.Text.Encoding.GetEncoding(65001).GetString(buffer, 12, 6);
-                    settings.out4Name = memoryString;
+                    settings.out4Name = memoryString.TrimEnd('\0');
                     control.settings = settings;
                     break;
             }

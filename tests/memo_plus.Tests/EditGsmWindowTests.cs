@@ -84,7 +84,7 @@ namespace memo_plus.Tests
             Save();
 
             ControlGsmAbonents added = Subscriber(ReadFile(), "500111222");
-            Assert.Equal("Nowy", added.descryption.TrimEnd('\0'));
+            Assert.Equal("Nowy", added.descryption);
             Assert.Equal(new[] { 3 }, added.clipControlledChannels);
             Assert.Equal(new[] { 2 }, added.statusChannels);
             Assert.Equal(3, ReadFile().abonents.Count);
@@ -167,8 +167,8 @@ namespace memo_plus.Tests
 
             ControlGsm read = ReadFile();
             Assert.Equal(4, read.abonents.Count);
-            Assert.Equal("Tomasz", Subscriber(read, "48500600800").descryption.TrimEnd('\0'));
-            Assert.Equal("Kasia", Subscriber(read, "500600700").descryption.TrimEnd('\0'));
+            Assert.Equal("Tomasz", Subscriber(read, "48500600800").descryption);
+            Assert.Equal("Kasia", Subscriber(read, "500600700").descryption);
             Assert.Equal(new[] { 2 }, Subscriber(read, "500600700").clipControlledChannels);
             Assert.Equal(new[] { 2 }, Subscriber(read, "48500600800").clipControlledChannels);
             Assert.Empty(Subscriber(read, "600100200").clipControlledChannels);
@@ -201,8 +201,8 @@ namespace memo_plus.Tests
             Save();
 
             ControlGsmSettings settings = ReadFile().settings;
-            Assert.Equal("Brama", settings.out1Name.TrimEnd('\0'));
-            Assert.Equal("4321", settings.guestClipPassword.TrimEnd('\0'));
+            Assert.Equal("Brama", settings.out1Name);
+            Assert.Equal("4321", settings.guestClipPassword);
         }
 
         [Fact]
@@ -218,7 +218,7 @@ namespace memo_plus.Tests
             Assert.True(window.Visible);
             Assert.Empty(closed);
             Assert.Equal(new[] { Messages.error_message_id_6, Messages.error_message_id_6 }, messages.Texts);
-            Assert.Equal("", ReadFile().settings.out1Name.TrimEnd('\0'));
+            Assert.Equal("", ReadFile().settings.out1Name);
         }
 
         [Fact]
@@ -228,7 +228,7 @@ namespace memo_plus.Tests
             Ui.ChooseFile(Ui.Get<SaveFileDialog>(window, "saveFileDlg"), text);
             Ui.Click(window, "exportSubscribersBt_Click");
 
-            string[] lines = File.ReadAllLines(text).Select(l => l.Replace("\0", "")).ToArray();
+            string[] lines = File.ReadAllLines(text);
             Assert.EndsWith(path, lines[0]);
             Assert.Equal(new[] { "Jan: +600100200", "Anna Nowak: +600300400 (admin)" }, lines.Skip(1));
         }

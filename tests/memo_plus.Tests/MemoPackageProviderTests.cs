@@ -23,14 +23,6 @@ namespace memo_plus.Tests
             Directory.Delete(folder, true);
         }
 
-        /// <summary>
-        /// Text fields of a Control GSM file have a fixed length and read back padded with NULs.
-        /// </summary>
-        static string Text(string value)
-        {
-            return value.TrimEnd('\0');
-        }
-
         static ReceiverControllerButton Button(int number, params int[] channels)
         {
             var button = new ReceiverControllerButton { Number = number };
@@ -73,6 +65,16 @@ namespace memo_plus.Tests
             Assert.Equal(new[] { 2 }, read[0].Buttons[1].Channels.Select(c => c.Number));
             Assert.Equal(4, read[1].Buttons.Single().Number);
             Assert.Equal(new[] { 1 }, read[2].Buttons.Single().Channels.Select(c => c.Number));
+        }
+
+        [Fact]
+        public void FileThatAnotherProgramReadsIsReadToo()
+        {
+            string path = WriteRemotesFile("OPEN.RRF", "", new Standard { Position = 7, SerialNumber = "512" });
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal("512", TestFiles.ReadRemotes(path).Single().SerialNumber);
+            }
         }
 
         [Fact]
@@ -122,13 +124,14 @@ namespace memo_plus.Tests
             s.guestClipControlledChannels.AddRange(new[] { 1, 3 });
             s.guestSmsControlledChannels.Add(4);
             s.language = 1;
+            s.maxSmsNumber = 5;
             s.addedInformation = true;
             s.confirmControlSms = true;
             s.out1Operable = true;
             s.out3Operable = true;
             s.in2NoType = true;
 
-            var plain = new ControlGsmAbonents("Jan Kowalski", "48601234567");
+            var plain = new ControlGsmAbonents("Łukasz Żak z Łodzi", "48601234567");
             plain.clipControlledChannels.AddRange(new[] { 1, 2 });
             plain.smsControlledChannels.Add(4);
             plain.statusChannels.AddRange(new[] { 1, 3 });
@@ -145,18 +148,19 @@ namespace memo_plus.Tests
 
             Assert.Equal("Garaz", provider.file_descryption);
             ControlGsmSettings r = read.settings;
-            Assert.Equal(new[] { "Drzwi", "Okno", "Alarm" }, new[] { r.in1Name, r.in2Name, r.in3Name }.Select(Text));
-            Assert.Equal("Drzwi otwarte", Text(r.in1ActiveNotification));
-            Assert.Equal("Alarm wyl", Text(r.in3InactiveNotification));
-            Assert.Equal("Brama", Text(r.out1Name));
-            Assert.Equal("Swiatlo", Text(r.out4Name));
+            Assert.Equal(new[] { "Drzwi", "Okno", "Alarm" }, new[] { r.in1Name, r.in2Name, r.in3Name });
+            Assert.Equal("Drzwi otwarte", r.in1ActiveNotification);
+            Assert.Equal("Alarm wyl", r.in3InactiveNotification);
+            Assert.Equal("Brama", r.out1Name);
+            Assert.Equal("Swiatlo", r.out4Name);
             Assert.Equal(300, r.out1ActivTime);
             Assert.Equal(2, r.out2ActivTime);
-            Assert.Equal("1234", Text(r.guestClipPassword));
-            Assert.Equal("tajne", Text(r.guestSmsPassword));
+            Assert.Equal("1234", r.guestClipPassword);
+            Assert.Equal("tajne", r.guestSmsPassword);
             Assert.Equal(new[] { 1, 3 }, r.guestClipControlledChannels);
             Assert.Equal(new[] { 4 }, r.guestSmsControlledChannels);
             Assert.Equal(1, r.language);
+            Assert.Equal(5, r.maxSmsNumber);
             Assert.True(r.addedInformation && r.confirmControlSms && !r.sendStatusWhenControlled);
             Assert.Equal(new[] { true, false, true, false }, new[] { r.out1Operable, r.out2Operable, r.out3Operable, r.out4Operable });
             Assert.Equal(new[] { false, true, false }, new[] { r.in1NoType, r.in2NoType, r.in3NoType });
@@ -164,7 +168,7 @@ namespace memo_plus.Tests
             Assert.Equal(2, read.abonents.Count);
             ControlGsmAbonents p = read.abonents[0];
             Assert.Equal("48601234567", p.phoneNumber);
-            Assert.Equal("Jan Kowalski", Text(p.descryption));
+            Assert.Equal("Łukasz Żak z Łodzi", p.descryption);
             Assert.False(p.adminRole);
             Assert.Equal(new[] { 1, 2 }, p.clipControlledChannels);
             Assert.Equal(new[] { 4 }, p.smsControlledChannels);
@@ -172,7 +176,7 @@ namespace memo_plus.Tests
             ControlGsmAbonents a = read.abonents[1];
             Assert.Equal("600700800", a.phoneNumber);
             Assert.True(a.adminRole);
-            Assert.Equal("haslo12", Text(a.adminPassword));
+            Assert.Equal("haslo12", a.adminPassword);
             Assert.Equal(new[] { 1, 3 }, a.notificationWhenInputActiveChannels);
             Assert.Equal(new[] { 2 }, a.notificationWhenInputInactiveChannels);
         }
