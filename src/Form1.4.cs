@@ -518,6 +518,14 @@ namespace memo_plus
                 mfh_dgv.Rows[0].Cells["mfh_name_cl"].Value = "Dateiname";
                 mfh_dgv.Rows[0].Cells["mfh_receiver_cl"].Value = "Empfänger";
                 mfh_dgv.Rows[0].Cells["mfh_version_cl"].Value = "Version";
+
+                memoGsmFileHeaderDgv.Rows[0].Cells[0].Value = false;
+                memoGsmFileHeaderDgv.Rows[0].Cells[1].Value = "Dateiname";
+                memoGsmFileHeaderDgv.Rows[0].Cells[2].Value = "Beschreibung";
+
+                localGsmFileHeaderDgv.Rows[0].Cells[0].Value = false;
+                localGsmFileHeaderDgv.Rows[0].Cells[1].Value = "Dateiname";
+                localGsmFileHeaderDgv.Rows[0].Cells[2].Value = "Beschreibung";
                 #endregion
 
                 #region tooltip
@@ -550,7 +558,7 @@ namespace memo_plus
 
                 global_tooltip.SetToolTip(addFirmwareToLocalBt, "Firmware-Datei hinzufügen");
                 global_tooltip.SetToolTip(firmware_bt, "Firmware-Datei aus dem Internet herunterladen");
-                global_tooltip.SetToolTip(removeFirmwareFromLocalBt, "Usuń zaznaczone pliki");
+                global_tooltip.SetToolTip(removeFirmwareFromLocalBt, "die ausgewählten Dateien löschen");
                 global_tooltip.SetToolTip(removeFirmwareFromMemoBt, "die ausgewählten Dateien löschen");
                 global_tooltip.SetToolTip(copyFirmwareToMemoBt, "zum MEMO kopieren");
                 global_tooltip.SetToolTip(copyFirmwareToLocalBt, "in einen lokalen Ordner kopieren");
@@ -570,7 +578,9 @@ namespace memo_plus
                 cannotCreateDirectoryMess = "Kan map niet maken ";
                 cannotWriteToSettingsFile = "Kan instellingenbestand niet opslaan";
                 receiverFileInfo.Text = "Bestand voor DTM868-radio-ontvangers";
+                receiverFileInfo2.Text = "Bestand voor DTM868-radio-ontvangers";
                 controlFileInfo.Text = "Bestand voor het Control GSM-apparaat";
+                controlFileInfo2.Text = "Bestand voor het Control GSM-apparaat";
                 mainFileInfo.Text = "Hoofdbestand (geüpload naar de ontvanger na indrukken van \"Write\" op het memopaneel)";
                 mainFileInfo2.Text = "Hoofdbestand (geüpload naar de ontvanger na indrukken van \"Write\" op het memopaneel)";
                 showMemoLogBt.Text = "Logboek weergeven";
@@ -595,19 +605,19 @@ namespace memo_plus
                 editFileInLocalBt.Text = "Bewerken";
                 editFileInMemoBt.Text = "Bewerken";
                 new_bt.Text = "Nieuw";
-                newGsmFileBt.Text = "Neu";
-                importGsmFileBt.Text = "Datei hinzufügen";
-                editGsmFileBt.Text = "Editieren";
-                removeGsmFileFromLocalBt.Text = "Auswahl löschen";
-                createGsmFileCopyBt.Text = "Sicherungskopie erstellen";
-                changeGsmFileNameBt.Text = "Namen / Beschreibung ändern";
+                newGsmFileBt.Text = "Nieuw";
+                importGsmFileBt.Text = "Bestand toevoegen";
+                editGsmFileBt.Text = "Bewerken";
+                removeGsmFileFromLocalBt.Text = "Verwijderen";
+                createGsmFileCopyBt.Text = "Kopie  maken";
+                changeGsmFileNameBt.Text = "Naam/beschrijving wijzigen";
 
-                showMemoGsmLogBt.Text = "Protokoll anzeigen";
-                setAsMainGsmFileBt.Text = "Als haupteinstellung";
-                editGsmFileInMemoBt.Text = "Editieren"; ;
-                removeGsmFileFromMemoBt.Text = "Auswahl löschen";
-                createGsmFileCopyInMemoBt.Text = "Sicherungskopie erstellen";
-                changeGsmFileNameInMemoBt.Text = "Namen / Beschreibung ändern";
+                showMemoGsmLogBt.Text = "Logboek weergeven";
+                setAsMainGsmFileBt.Text = "Instellen als hoofdbestand";
+                editGsmFileInMemoBt.Text = "Bewerken"; ;
+                removeGsmFileFromMemoBt.Text = "Verwijderen";
+                createGsmFileCopyInMemoBt.Text = "Kopie  maken";
+                changeGsmFileNameInMemoBt.Text = "Naam/beschrijving wijzigen";
 
                 #region ask_for_delete
                 ask_for_single_delete = "Weet u zeker dat u het geselecteerde bestand wilt verwijderen?";
@@ -615,7 +625,7 @@ namespace memo_plus
                 backup_pg.Text = "   Bestanden voor afstands  bedieningen    ";
                 firmware_pg.Text = "   Firmware bestanden   ";
                 firmware_bt.Text = "Firmware downloaden";
-                removeFirmwareFromLocalBt.Text = "Remove";
+                removeFirmwareFromLocalBt.Text = "Verwijderen";
                 removeFirmwareFromMemoBt.Text = "Verwijderen";
                 addFirmwareToLocalBt.Text = "Bestand toevoegen";
                 localFilterBt.Text = "Filter";
@@ -635,6 +645,8 @@ namespace memo_plus
                 setAsMainFileBt.Text = "Instellen als hoofdbestand";
                 exportFileToFlexFormatInLocalBt.Text = "Flex-bestand";
                 exportFileToCsvFormatInLocalBt.Text = "CSV-bestand";
+                exportFileToFlexFormwatInMemoBt.Text = "Flex-bestand";
+                exportFileToCsvFormatInMemoBt.Text = "CSV-bestand";
 
                 delete_file_tooltip = "Bestand verwijderen";
                 edit_file_tooltip = "Bestand bewerken";
@@ -669,6 +681,14 @@ namespace memo_plus
                 mfh_dgv.Rows[0].Cells["mfh_name_cl"].Value = "Bestandsnaam";
                 mfh_dgv.Rows[0].Cells["mfh_receiver_cl"].Value = "Ontvanger";
                 mfh_dgv.Rows[0].Cells["mfh_version_cl"].Value = "Versie";
+
+                memoGsmFileHeaderDgv.Rows[0].Cells[0].Value = false;
+                memoGsmFileHeaderDgv.Rows[0].Cells[1].Value = "Bestandsnaam";
+                memoGsmFileHeaderDgv.Rows[0].Cells[2].Value = "Beschrijving";
+
+                localGsmFileHeaderDgv.Rows[0].Cells[0].Value = false;
+                localGsmFileHeaderDgv.Rows[0].Cells[1].Value = "Bestandsnaam";
+                localGsmFileHeaderDgv.Rows[0].Cells[2].Value = "Beschrijving";
                 #endregion
 
                 #region tooltip

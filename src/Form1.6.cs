@@ -490,11 +490,11 @@ namespace memo_plus
 				{
 					if (DetectMainFile(num, true))
 					{
-						globFileName = Get_new_name(globFileName, FileLocation.memoBackup);
+						globFileName = Get_new_name(globFileName, FileLocation.memoRoot);
 					}
 					else
 					{
-						globFileName = Get_new_name(globFileName, FileLocation.memoRoot);
+						globFileName = Get_new_name(globFileName, FileLocation.memoBackup);
 					}
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}

@@ -207,11 +207,11 @@ namespace memo_plus
                     break;
             }
 
-            // DeleteFile returns false when any name was not found or could not be deleted. The
-            // same names are then tried against the device root files, which lets one call remove
-            // files listed from either place. Names already deleted in the first pass simply do
-            // not match again.
-            if (!DeleteFile(deleted_backups, backup_file_list))
+            // DeleteFile returns false when any name was not found or could not be deleted. For a
+            // location on the device the same names are then tried against the device root files,
+            // which lets one call remove files listed from either place. Names already deleted in
+            // the first pass simply do not match again.
+            if (!DeleteFile(deleted_backups, backup_file_list) && (location == FileLocation.memoBackup || location == FileLocation.memoFirmware))
             {
                 string temp = my_Memo.GetDevicePath();
                 backup_file_list = my_Memo.GetRootFiles();
@@ -636,13 +636,12 @@ namespace memo_plus
         }
 
         /// <summary>
-        /// Returns null instead of throwing when the folder is missing or unreadable, so callers
-        /// that enumerate the result must be able to cope with null.
+        /// Returns an empty list instead of throwing when the folder is missing or unreadable.
         /// </summary>
         private FileInfo[] ReadFilesFromLocal(string subdir, string filter)
         {
             string dir_name = main_directory + @"\" + subdir;
-            FileInfo[] file_list = null;
+            FileInfo[] file_list = new FileInfo[0];
             DirectoryInfo local_dc = new DirectoryInfo(dir_name);
             try
             {
@@ -1097,14 +1096,15 @@ namespace memo_plus
                 }
                 if (!error)
                 {
-                    // The copy runs before the delete so that a failed copy leaves the file in
-                    // place in the backup folder. CopyFileToMemo returns false on failure, but its
-                    // result is not checked here.
-                    CopyFileToMemo(copyFrom, copyTo);
-                    string[] deleted_file = { f_name };
-                    // Deletion first searches the backup folder. When the name is not found there,
-                    // DeleteBackupFiles falls back to the root list.
-                    DeleteBackupFiles(deleted_file, FileLocation.memoBackup);   
+                    // The copy runs before the delete, and a failed or declined copy leaves the file
+                    // in place in the backup folder.
+                    if (CopyFileToMemo(copyFrom, copyTo))
+                    {
+                        string[] deleted_file = { f_name };
+                        // Deletion first searches the backup folder. When the name is not found
+                        // there, DeleteBackupFiles falls back to the root list.
+                        DeleteBackupFiles(deleted_file, FileLocation.memoBackup);   
+                    }
                 }
             }
         }

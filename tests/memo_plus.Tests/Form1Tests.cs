@@ -201,6 +201,35 @@ namespace memo_plus.Tests
         }
 
         [Fact]
+        public void DeletingALocalFileThatIsGoneLeavesTheMemosFileOfThatName()
+        {
+            LocalRemotes("PILOTY.RRF", "brama", 1);
+            MemoRemotes("PILOTY.RRF", "glowny", 1);
+            Start();
+            PlugMemo();
+            ClickRow("local_backup_dgv", 0);
+            File.Delete(Local("PILOTY.RRF"));
+            Ui.Answer<Confirm_Form>(confirm => Ui.Press(confirm, "yes_bt"));
+            Ui.Click(window, "local_backup_delete_group_bt_Click");
+
+            Assert.True(File.Exists(Path.Combine(memo, "PILOTY.RRF")));
+        }
+
+        [Fact]
+        public void LocalListsAreEmptyWhenTheirFoldersAreGone()
+        {
+            LocalRemotes("PILOTY.RRF", "brama", 1);
+            Start();
+            Directory.Delete(Path.Combine(local, "backup"), true);
+            Directory.Delete(Path.Combine(local, "firmware"), true);
+            Ui.Call(window, "Load_local_backups");
+            Ui.Call(window, "LoadLocalFirmware");
+
+            Assert.Equal(0, Grid("local_backup_dgv").RowCount);
+            Assert.Equal(0, Grid("local_firmware_dgv").RowCount);
+        }
+
+        [Fact]
         public void EditOpensTheEditorOnTheFileAndTheListReloadsAfter()
         {
             LocalRemotes("PILOTY.RRF", "brama", 1, 2);
@@ -286,6 +315,22 @@ namespace memo_plus.Tests
             Assert.True(File.Exists(Path.Combine(memo, "A.RRF")));
             Assert.True(File.Exists(Path.Combine(memo, "BACKUP", "MAIN.RRF")));
             Assert.False(File.Exists(Path.Combine(memo, "BACKUP", "A.RRF")));
+        }
+
+        [Fact]
+        public void AFileNotCopiedToTheRootStaysInTheBackupFolder()
+        {
+            string backup = MemoRemotes(Path.Combine("BACKUP", "A.RRF"), "zapas", 2);
+            Start();
+            PlugMemo();
+            using (new FileStream(backup, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Ui.Answer<Confirm_Form>(confirm => Ui.Press(confirm, "no_bt"));
+                Ui.Call(window, "SetAsMainBackup", "A.RRF");
+            }
+
+            Assert.True(File.Exists(backup));
+            Assert.False(File.Exists(Path.Combine(memo, "A.RRF")));
         }
 
         [Fact]
