@@ -4,7 +4,7 @@
 A small HTTPS server on the Python 3 standard library. It serves the .CDF files of the folder
 "files" beside it under /firmware/, and /firmware/firmware.txt: the names of those files, one a
 line, with CRLF line ends. It answers any host, so the program reaches it as an HTTP proxy: run
-the program with https_proxy=http://127.0.0.1:PORT. The program's CONNECT is answered with TLS
+the program with http_proxy=http://127.0.0.1:PORT. The program's CONNECT is answered with TLS
 under a self-signed certificate for firmware-server.example, which the server makes with openssl
 at its first start and keeps beside it (cert.pem, key.pem); a plain request is refused.
 
