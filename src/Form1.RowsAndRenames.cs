@@ -16,8 +16,8 @@ namespace memo_plus
 		/// </summary>
 		private void Local_cell_click(int Index, int column)
 		{
-			bool flag = false;
-			int num = 0;
+			bool filesSelected = false;
+			int selectedCount = 0;
 			if (!(bool)local_backup_dgv.Rows[Index].Cells["lb_check_cl"].Value)
 			{
 				local_backup_dgv.Rows[Index].Cells["lb_check_cl"].Value = true;
@@ -32,8 +32,8 @@ namespace memo_plus
 			{
 				if ((bool)local_backup_dgv.Rows[i].Cells[0].Value)
 				{
-					flag = true;
-					num++;
+					filesSelected = true;
+					selectedCount++;
 					local_backup_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.FromArgb(119, 175, 220);
 					local_backup_dgv.Rows[i].DefaultCellStyle.SelectionForeColor = Color.FromArgb(119, 175, 220);
 				}
@@ -46,7 +46,7 @@ namespace memo_plus
 			// Copying to the device is enabled only while the device is plugged in; if nothing is
 			// checked the header "check all" box is also cleared so it never shows ticked over an
 			// empty selection.
-			if (flag)
+			if (filesSelected)
 			{
 				if (my_Memo.GetPluggedStatus())
 				{
@@ -61,13 +61,13 @@ namespace memo_plus
 			// Options for a single file (such as rename) make sense only when exactly one row is
 			// checked; with two or more they are disabled but remove stays available, and with
 			// zero remove is disabled too.
-			if (num == 1)
+			if (selectedCount == 1)
 			{
 				Set_local_options(true);
 				return;
 			}
 			Set_local_options(false);
-			if (num == 0)
+			if (selectedCount == 0)
 			{
 				removeFileFromLocalBt.Enabled = false;
 			}
@@ -84,8 +84,8 @@ namespace memo_plus
 		/// </summary>
 		private void Local_gsm_cell_click(int row, int col)
 		{
-			bool flag = false;
-			int num = 0;
+			bool filesSelected = false;
+			int selectedCount = 0;
 			if (!(bool)localGsmFileDgv.Rows[row].Cells[0].Value)
 			{
 				localGsmFileDgv.Rows[row].Cells[0].Value = true;
@@ -98,8 +98,8 @@ namespace memo_plus
 			{
 				if ((bool)localGsmFileDgv.Rows[i].Cells[0].Value)
 				{
-					flag = true;
-					num++;
+					filesSelected = true;
+					selectedCount++;
 					localGsmFileDgv.Rows[i].DefaultCellStyle.ForeColor = Color.BlueViolet;
 					localGsmFileDgv.Rows[i].DefaultCellStyle.SelectionForeColor = Color.BlueViolet;
 				}
@@ -109,7 +109,7 @@ namespace memo_plus
 					localGsmFileDgv.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Indigo;
 				}
 			}
-			if (flag)
+			if (filesSelected)
 			{
 				if (my_Memo.GetPluggedStatus())
 				{
@@ -121,13 +121,13 @@ namespace memo_plus
 				copyGsmFileToMemoBt.Enabled = false;
 				localGsmFileHeaderDgv.Rows[0].Cells[0].Value = false;
 			}
-			if (num == 1)
+			if (selectedCount == 1)
 			{
 				Set_local_gsm_options(true);
 				return;
 			}
 			Set_local_gsm_options(false);
-			if (num == 0)
+			if (selectedCount == 0)
 			{
 				removeGsmFileFromLocalBt.Enabled = false;
 			}
@@ -140,8 +140,8 @@ namespace memo_plus
 		/// </summary>
 		private void memo_backup_dgv_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			int num = 0;
-			bool flag = false;
+			int selectedCount = 0;
+			bool filesSelected = false;
 			if (!(bool)memo_backup_dgv.Rows[e.RowIndex].Cells["mb_check_cl"].Value)
 			{
 				memo_backup_dgv.Rows[e.RowIndex].Cells["mb_check_cl"].Value = true;
@@ -154,8 +154,8 @@ namespace memo_plus
 			{
 				if ((bool)memo_backup_dgv.Rows[i].Cells["mb_check_cl"].Value)
 				{
-					flag = true;
-					num++;
+					filesSelected = true;
+					selectedCount++;
 					if (!mainFileIndex.Contains(i))
 					{
 						memo_backup_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.FromArgb(119, 175, 220);
@@ -179,7 +179,7 @@ namespace memo_plus
 				}
 			}
 			// Unlike the local grids, copying to the local folder needs no plugged-in check here.
-			if (flag)
+			if (filesSelected)
 			{
 				copyFileToLocalBt.Enabled = true;
 			}
@@ -188,13 +188,13 @@ namespace memo_plus
 				copyFileToLocalBt.Enabled = false;
 				mbh_dgv.Rows[0].Cells["mbh_check_cl"].Value = false;
 			}
-			if (num == 1)
+			if (selectedCount == 1)
 			{
 				Set_memo_options(true);
 				return;
 			}
 			Set_memo_options(false);
-			if (num == 0)
+			if (selectedCount == 0)
 			{
 				removeFileFromMemoBt.Enabled = false;
 			}
@@ -206,8 +206,8 @@ namespace memo_plus
 		/// </summary>
 		private void memoGsmFileDgv_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			int num = 0;
-			bool flag = false;
+			int selectedCount = 0;
+			bool filesSelected = false;
 			if (!(bool)memoGsmFileDgv.Rows[e.RowIndex].Cells[0].Value)
 			{
 				memoGsmFileDgv.Rows[e.RowIndex].Cells[0].Value = true;
@@ -220,8 +220,8 @@ namespace memo_plus
 			{
 				if ((bool)memoGsmFileDgv.Rows[i].Cells[0].Value)
 				{
-					flag = true;
-					num++;
+					filesSelected = true;
+					selectedCount++;
 					if (!mainGsmFileIndex.Contains(i))
 					{
 						memoGsmFileDgv.Rows[i].DefaultCellStyle.ForeColor = Color.BlueViolet;
@@ -244,7 +244,7 @@ namespace memo_plus
 					memoGsmFileDgv.Rows[i].DefaultCellStyle.SelectionForeColor = Color.FromArgb(96, 59, 6);
 				}
 			}
-			if (flag)
+			if (filesSelected)
 			{
 				copyGsmFileToLocalBt.Enabled = true;
 			}
@@ -253,13 +253,13 @@ namespace memo_plus
 				copyGsmFileToLocalBt.Enabled = false;
 				memoGsmFileHeaderDgv.Rows[0].Cells[0].Value = false;
 			}
-			if (num == 1)
+			if (selectedCount == 1)
 			{
 				Set_memo_gsm_options(true);
 				return;
 			}
 			Set_memo_gsm_options(false);
-			if (num == 0)
+			if (selectedCount == 0)
 			{
 				removeGsmFileFromMemoBt.Enabled = false;
 			}
@@ -271,14 +271,14 @@ namespace memo_plus
 		/// </summary>
 		private void l_rename_bt_Click(object sender, EventArgs e)
 		{
-			int num = Get_local_selected_file_row();
+			int index = Get_local_selected_file_row();
 			// The old name is kept so the file on disk can be found after the grid cell already
 			// holds the new one.
-			prev_local_backup_name = local_backup_dgv.Rows[num].Cells["lb_name_cl"].Value.ToString();
-			string text = local_backup_dgv.Rows[num].Cells["lb_name_cl"].Value.ToString();
-			string text2 = local_backup_dgv.Rows[num].Cells["lb_desc_cl"].Value.ToString();
+			prev_local_backup_name = local_backup_dgv.Rows[index].Cells["lb_name_cl"].Value.ToString();
+			string name = local_backup_dgv.Rows[index].Cells["lb_name_cl"].Value.ToString();
+			string description = local_backup_dgv.Rows[index].Cells["lb_desc_cl"].Value.ToString();
 			Rename_Form rename_Form = new Rename_Form();
-			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), text, text2, app_language, false, false);
+			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), name, description, app_language, false, false);
 			rename_Form.ShowDialog();
 			if (renameResult)
 			{
@@ -296,14 +296,13 @@ namespace memo_plus
 					globFileName = Get_new_name(globFileName, FileLocation.localBackup);
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}
-				local_backup_dgv.Rows[num].Cells["lb_name_cl"].Value = globFileName;
+				local_backup_dgv.Rows[index].Cells["lb_name_cl"].Value = globFileName;
 				// The file is renamed on disk before it is reloaded and saved again; the save is
 				// what writes the new description into the file.
 				RenameFileInCorrectDirectory(prev_local_backup_name, globFileName, FileLocation.localBackup);
-				string text3 = main_directory + "\\backup\\" + local_backup_dgv.Rows[num].Cells["lb_name_cl"].Value.ToString();
-				LoadControllersFromMemoFile(ref my_controllers, text3);
-				string desc = globFileDesc;
-				SaveControllersInMemoFile(ref my_controllers, text3, false, desc);
+				string path = main_directory + "\\backup\\" + local_backup_dgv.Rows[index].Cells["lb_name_cl"].Value.ToString();
+				LoadControllersFromMemoFile(ref my_controllers, path);
+				SaveControllersInMemoFile(ref my_controllers, path, false, globFileDesc);
 				// The grid is rebuilt from disk so it reflects the final name and description.
 				Load_local_backups();
 			}
@@ -315,12 +314,12 @@ namespace memo_plus
 		/// </summary>
 		private void changeGsmFileNameBt_Click(object sender, EventArgs e)
 		{
-			int num = Get_local_selected_gsm_file_row();
-			prev_local_backup_name = localGsmFileDgv.Rows[num].Cells[1].Value.ToString();
-			string text = localGsmFileDgv.Rows[num].Cells[1].Value.ToString();
-			string text2 = localGsmFileDgv.Rows[num].Cells[2].Value.ToString();
+			int index = Get_local_selected_gsm_file_row();
+			prev_local_backup_name = localGsmFileDgv.Rows[index].Cells[1].Value.ToString();
+			string name = localGsmFileDgv.Rows[index].Cells[1].Value.ToString();
+			string description = localGsmFileDgv.Rows[index].Cells[2].Value.ToString();
 			Rename_Form rename_Form = new Rename_Form();
-			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), text, text2, app_language, false, true);
+			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), name, description, app_language, false, true);
 			rename_Form.ShowDialog();
 			if (renameResult)
 			{
@@ -333,13 +332,12 @@ namespace memo_plus
 					globFileName = Get_new_name(globFileName, FileLocation.localBackup);
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}
-				localGsmFileDgv.Rows[num].Cells[1].Value = globFileName;
+				localGsmFileDgv.Rows[index].Cells[1].Value = globFileName;
 				RenameFileInCorrectDirectory(prev_local_backup_name, globFileName, FileLocation.localBackup);
 				ControlGsm my_Gsm = new ControlGsm();
-				string text3 = main_directory + "\\backup\\" + localGsmFileDgv.Rows[num].Cells[1].Value.ToString();
-				Load_control_gsm_data_from_file(ref my_Gsm, text3);
-				string desc = globFileDesc;
-				Save_control_gsm_in_file(ref my_Gsm, text3, false, desc);
+				string path = main_directory + "\\backup\\" + localGsmFileDgv.Rows[index].Cells[1].Value.ToString();
+				Load_control_gsm_data_from_file(ref my_Gsm, path);
+				Save_control_gsm_in_file(ref my_Gsm, path, false, globFileDesc);
 				Load_local_backups();
 			}
 		}
@@ -410,12 +408,12 @@ namespace memo_plus
 		/// </summary>
 		private void m_rename_bt_Click(object sender, EventArgs e)
 		{
-			int num = Get_memo_selected_file_row();
-			prev_memo_backup_name = memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value.ToString();
-			string text = memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value.ToString();
-			string text2 = memo_backup_dgv.Rows[num].Cells["mb_desc_cl"].Value.ToString();
+			int index = Get_memo_selected_file_row();
+			prev_memo_backup_name = memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value.ToString();
+			string name = memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value.ToString();
+			string description = memo_backup_dgv.Rows[index].Cells["mb_desc_cl"].Value.ToString();
 			Rename_Form rename_Form = new Rename_Form();
-			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), text, text2, app_language, false, false);
+			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), name, description, app_language, false, false);
 			rename_Form.ShowDialog();
 			if (renameResult)
 			{
@@ -425,7 +423,7 @@ namespace memo_plus
 				}
 				if (globFileName != prev_memo_backup_name && Check_memo_name_for_already_exist(globFileName))
 				{
-					if (DetectMainFile(num, false))
+					if (DetectMainFile(index, false))
 					{
 						globFileName = Get_new_name(globFileName, FileLocation.memoRoot);
 					}
@@ -435,8 +433,8 @@ namespace memo_plus
 					}
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}
-				memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value = globFileName;
-				if (DetectMainFile(num, false))
+				memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value = globFileName;
+				if (DetectMainFile(index, false))
 				{
 					RenameFileInCorrectDirectory(prev_memo_backup_name, globFileName, FileLocation.memoRoot);
 				}
@@ -448,20 +446,16 @@ namespace memo_plus
 				// as a GSM file.
 				if (!globalIsForControlGsm)
 				{
-					string text3 = "";
-					text3 = ((!DetectMainFile(num, false)) ? (my_Memo.GetDeviceBackupPath() + "\\" + memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value.ToString()) : (my_Memo.GetDevicePath() + "\\" + memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value.ToString()));
-					LoadControllersFromMemoFile(ref my_controllers, text3);
-					string desc = globFileDesc;
-					SaveControllersInMemoFile(ref my_controllers, text3, false, desc);
+					string path = !DetectMainFile(index, false) ? my_Memo.GetDeviceBackupPath() + "\\" + memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value.ToString() : my_Memo.GetDevicePath() + "\\" + memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value.ToString();
+					LoadControllersFromMemoFile(ref my_controllers, path);
+					SaveControllersInMemoFile(ref my_controllers, path, false, globFileDesc);
 				}
 				else
 				{
 					ControlGsm my_Gsm = new ControlGsm();
-					string text4 = "";
-					text4 = ((!DetectMainFile(num, false)) ? (my_Memo.GetDeviceBackupPath() + "\\" + memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value.ToString()) : (my_Memo.GetDevicePath() + "\\" + memo_backup_dgv.Rows[num].Cells["mb_name_cl"].Value.ToString()));
-					Load_control_gsm_data_from_file(ref my_Gsm, text4);
-					string desc2 = globFileDesc;
-					Save_control_gsm_in_file(ref my_Gsm, text4, false, desc2);
+					string path = !DetectMainFile(index, false) ? my_Memo.GetDeviceBackupPath() + "\\" + memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value.ToString() : my_Memo.GetDevicePath() + "\\" + memo_backup_dgv.Rows[index].Cells["mb_name_cl"].Value.ToString();
+					Load_control_gsm_data_from_file(ref my_Gsm, path);
+					Save_control_gsm_in_file(ref my_Gsm, path, false, globFileDesc);
 				}
 				Load_memo_backups();
 			}
@@ -473,12 +467,12 @@ namespace memo_plus
 		/// </summary>
 		private void changeGsmFileNameInMemoBt_Click(object sender, EventArgs e)
 		{
-			int num = Get_memo_selected_gsm_file_row();
-			prev_memo_backup_name = memoGsmFileDgv.Rows[num].Cells[1].Value.ToString();
-			string text = memoGsmFileDgv.Rows[num].Cells[1].Value.ToString();
-			string text2 = memoGsmFileDgv.Rows[num].Cells[2].Value.ToString();
+			int index = Get_memo_selected_gsm_file_row();
+			prev_memo_backup_name = memoGsmFileDgv.Rows[index].Cells[1].Value.ToString();
+			string name = memoGsmFileDgv.Rows[index].Cells[1].Value.ToString();
+			string description = memoGsmFileDgv.Rows[index].Cells[2].Value.ToString();
 			Rename_Form rename_Form = new Rename_Form();
-			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), text, text2, app_language, false, true);
+			rename_Form.Set_params(new Rename_Form.ResultInformator(Set_rename_result), name, description, app_language, false, true);
 			rename_Form.ShowDialog();
 			if (renameResult)
 			{
@@ -488,7 +482,7 @@ namespace memo_plus
 				}
 				if (globFileName != prev_memo_backup_name && Check_memo_name_for_already_exist(globFileName))
 				{
-					if (DetectMainFile(num, true))
+					if (DetectMainFile(index, true))
 					{
 						globFileName = Get_new_name(globFileName, FileLocation.memoRoot);
 					}
@@ -498,8 +492,8 @@ namespace memo_plus
 					}
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}
-				memoGsmFileDgv.Rows[num].Cells[1].Value = globFileName;
-				if (DetectMainFile(num, true))
+				memoGsmFileDgv.Rows[index].Cells[1].Value = globFileName;
+				if (DetectMainFile(index, true))
 				{
 					RenameFileInCorrectDirectory(prev_memo_backup_name, globFileName, FileLocation.memoRoot);
 				}
@@ -508,11 +502,9 @@ namespace memo_plus
 					RenameFileInCorrectDirectory(prev_memo_backup_name, globFileName, FileLocation.memoBackup);
 				}
 				ControlGsm my_Gsm = new ControlGsm();
-				string text3 = "";
-				text3 = ((!DetectMainFile(num, true)) ? (my_Memo.GetDeviceBackupPath() + "\\" + memoGsmFileDgv.Rows[num].Cells[1].Value.ToString()) : (my_Memo.GetDevicePath() + "\\" + memoGsmFileDgv.Rows[num].Cells[1].Value.ToString()));
-				Load_control_gsm_data_from_file(ref my_Gsm, text3);
-				string desc = globFileDesc;
-				Save_control_gsm_in_file(ref my_Gsm, text3, false, desc);
+				string path = !DetectMainFile(index, true) ? my_Memo.GetDeviceBackupPath() + "\\" + memoGsmFileDgv.Rows[index].Cells[1].Value.ToString() : my_Memo.GetDevicePath() + "\\" + memoGsmFileDgv.Rows[index].Cells[1].Value.ToString();
+				Load_control_gsm_data_from_file(ref my_Gsm, path);
+				Save_control_gsm_in_file(ref my_Gsm, path, false, globFileDesc);
 				Load_memo_backups();
 			}
 		}
@@ -573,18 +565,17 @@ namespace memo_plus
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}
 				string path = main_directory + "\\backup\\" + globFileName;
-				string desc = globFileDesc;
 				if (globalIsForControlGsm)
 				{
 					ControlGsm my_Gsm = new ControlGsm();
-					Save_control_gsm_in_file(ref my_Gsm, path, false, desc);
+					Save_control_gsm_in_file(ref my_Gsm, path, false, globFileDesc);
 				}
 				else
 				{
 					// The shared controller list is cleared first, so the new file holds no
 					// controllers.
 					my_controllers.Clear();
-					SaveControllersInMemoFile(ref my_controllers, path, false, desc);
+					SaveControllersInMemoFile(ref my_controllers, path, false, globFileDesc);
 				}
 				Load_local_backups();
 			}
@@ -602,7 +593,7 @@ namespace memo_plus
 			}
 			catch (Exception ex)
 			{
-				Show_message(warning, ex.Message.ToString());
+				Show_message(warning, ex.Message);
 			}
 		}
 
@@ -614,7 +605,7 @@ namespace memo_plus
 			}
 			catch (Exception ex)
 			{
-				Show_message(warning, ex.Message.ToString());
+				Show_message(warning, ex.Message);
 			}
 		}
 
@@ -644,16 +635,15 @@ namespace memo_plus
 					new MemoMessageBox(warning, fileAlreadyExist2 + " \"" + globFileName + "\"").ShowDialog();
 				}
 				string path = main_directory + "\\backup\\" + globFileName;
-				string desc = globFileDesc;
 				if (globalIsForControlGsm)
 				{
 					ControlGsm my_Gsm = new ControlGsm();
-					Save_control_gsm_in_file(ref my_Gsm, path, false, desc);
+					Save_control_gsm_in_file(ref my_Gsm, path, false, globFileDesc);
 				}
 				else
 				{
 					my_controllers.Clear();
-					SaveControllersInMemoFile(ref my_controllers, path, false, desc);
+					SaveControllersInMemoFile(ref my_controllers, path, false, globFileDesc);
 				}
 				Load_local_backups();
 			}
@@ -683,9 +673,9 @@ namespace memo_plus
 				bCol += 23;
 				for (int i = 0; i < memoGsmFileDgv.RowCount; i++)
 				{
-					foreach (string item in succesed_copied)
+					foreach (string filename in succesed_copied)
 					{
-						if (memoGsmFileDgv.Rows[i].Cells[1].Value.ToString() == item)
+						if (memoGsmFileDgv.Rows[i].Cells[1].Value.ToString() == filename)
 						{
 							memoGsmFileDgv.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(rCol, gCol, bCol);
 							memoGsmFileDgv.Rows[i].DefaultCellStyle.SelectionBackColor = Color.FromArgb(rCol, gCol, bCol);
@@ -702,9 +692,9 @@ namespace memo_plus
 			bCol = 25;
 			for (int j = 0; j < memoGsmFileDgv.RowCount; j++)
 			{
-				foreach (string item2 in succesed_copied)
+				foreach (string filename in succesed_copied)
 				{
-					if (memoGsmFileDgv.Rows[j].Cells[1].Value.ToString() == item2)
+					if (memoGsmFileDgv.Rows[j].Cells[1].Value.ToString() == filename)
 					{
 						memoGsmFileDgv.Rows[j].DefaultCellStyle.BackColor = Color.White;
 						memoGsmFileDgv.Rows[j].DefaultCellStyle.SelectionBackColor = Color.White;
@@ -728,9 +718,9 @@ namespace memo_plus
 				lbCol += 23;
 				for (int i = 0; i < localGsmFileDgv.RowCount; i++)
 				{
-					foreach (string item in l_succesed_copied)
+					foreach (string filename in l_succesed_copied)
 					{
-						if (localGsmFileDgv.Rows[i].Cells[1].Value.ToString() == item)
+						if (localGsmFileDgv.Rows[i].Cells[1].Value.ToString() == filename)
 						{
 							localGsmFileDgv.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(lrCol, lgCol, lbCol);
 							localGsmFileDgv.Rows[i].DefaultCellStyle.SelectionBackColor = Color.FromArgb(lrCol, lgCol, lbCol);
@@ -745,9 +735,9 @@ namespace memo_plus
 			lbCol = 25;
 			for (int j = 0; j < localGsmFileDgv.RowCount; j++)
 			{
-				foreach (string item2 in l_succesed_copied)
+				foreach (string filename in l_succesed_copied)
 				{
-					if (localGsmFileDgv.Rows[j].Cells[1].Value.ToString() == item2)
+					if (localGsmFileDgv.Rows[j].Cells[1].Value.ToString() == filename)
 					{
 						localGsmFileDgv.Rows[j].DefaultCellStyle.BackColor = Color.White;
 						localGsmFileDgv.Rows[j].DefaultCellStyle.SelectionBackColor = Color.White;
