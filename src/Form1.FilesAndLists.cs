@@ -197,12 +197,10 @@ namespace memo_plus
                     break;
 
                 case FileLocation.memoBackup:
-                    string temp = my_Memo.GetDeviceBackupPath();
                     backup_file_list = my_Memo.GetBackupFiles();
                     break;
 
                 case FileLocation.memoFirmware:
-                    string temp2 = my_Memo.GetDevicePath();
                     backup_file_list = my_Memo.GetFirmwareFiles();
                     break;
             }
@@ -213,7 +211,6 @@ namespace memo_plus
             // the first pass simply do not match again.
             if (!DeleteFile(deleted_backups, backup_file_list) && (location == FileLocation.memoBackup || location == FileLocation.memoFirmware))
             {
-                string temp = my_Memo.GetDevicePath();
                 backup_file_list = my_Memo.GetRootFiles();
                 DeleteFile(deleted_backups, backup_file_list);
             }
@@ -841,8 +838,6 @@ namespace memo_plus
                 // buffer.
                 for (int i = 0; i < f_name.Length; i++)
                 {
-                    f_name[i] = f_name[i];
-
                     if (f_name[i] != 0)
                         name_length++;
                 }
