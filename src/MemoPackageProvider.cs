@@ -57,7 +57,7 @@ namespace memo_plus
                     fsNew.Write(buforZaszyfrowanyPilota, 0, 40);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 isFirstFrame = false;
             }
@@ -69,21 +69,21 @@ namespace memo_plus
         {
 
             byte[] byte_array = new byte[4];
-            int int_СerialNumber;
+            int int_SerialNumber;
 
             try
             {
-                int_СerialNumber = Convert.ToInt32(serial_numer);
+                int_SerialNumber = Convert.ToInt32(serial_numer);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                int_СerialNumber = 0;
+                int_SerialNumber = 0;
             }
 
-            byte_array[0] = (byte)(int_СerialNumber & 0xff);
-            byte_array[1] = (byte)((int_СerialNumber >> 8) & 0xff);
-            byte_array[2] = (byte)((int_СerialNumber >> 16) & 0xff);
-            byte_array[3] = (byte)((int_СerialNumber >> 24) & 0xff);
+            byte_array[0] = (byte)(int_SerialNumber & 0xff);
+            byte_array[1] = (byte)((int_SerialNumber >> 8) & 0xff);
+            byte_array[2] = (byte)((int_SerialNumber >> 16) & 0xff);
+            byte_array[3] = (byte)((int_SerialNumber >> 24) & 0xff);
 
             return byte_array;
         }
@@ -217,7 +217,7 @@ namespace memo_plus
             //------------ bufor killa1 -------------------------
             for (int i = 0; i < 6; i++)
             {
-                bKillB1[i] = suma(i, 9, ref buforPilotow, 0); ;
+                bKillB1[i] = suma(i, 9, ref buforPilotow, 0);
             }
 
             int koniec = 2;
@@ -250,7 +250,7 @@ namespace memo_plus
 
             for (int i = 0; i < 6; i++)
             {
-                bKillB1[i] = suma(i, 9, ref buforPilotow,10); ;
+                bKillB1[i] = suma(i, 9, ref buforPilotow,10);
             }
 
             koniec = 2;
@@ -394,7 +394,7 @@ namespace memo_plus
             }
             catch (Exception dd)
             {
-                DialogResult d = MessageBox.Show(dd.Message);
+                MessageBox.Show(dd.Message);
             }
 
             return res;
@@ -517,11 +517,11 @@ namespace memo_plus
                 //Zamyka odczyt strumienia pliku zapisu.
                 fsOdczyt.Close();
             }
-            catch (Exception dd)
+            catch (Exception)
             {
                 ret = false;
             }
-            return ret; ;
+            return ret;
         }
 
         /*
@@ -588,22 +588,22 @@ namespace memo_plus
 
             switch (controller_type)
             {
-                case (byte)1:
+                case 1:
                     controller = new Standard();
                     break;
-                case (byte)2:
+                case 2:
                     controller = new MotionPlus();
                     break;
-                case (byte)3:
+                case 3:
                     controller = new Hex();
                     break;
-                case (byte)4:
+                case 4:
                     controller = new Standard433();
                     break;
-                case (byte)5:
+                case 5:
                     controller = new Mix();
                     break;
-                case (byte)6:
+                case 6:
                     controller = new Default();
                     break;
                 default:
@@ -816,7 +816,7 @@ namespace memo_plus
             }
             catch (Exception msg)
             {
-                DialogResult x = MessageBox.Show(msg.Message, "Uwaga", MessageBoxButtons.OK);
+                MessageBox.Show(msg.Message, "Uwaga", MessageBoxButtons.OK);
                 isFirstFrame = false;
             }
             fsNew.Close();
@@ -1626,7 +1626,7 @@ namespace memo_plus
             }
             catch (Exception dd)
             {
-                DialogResult dr = MessageBox.Show(dd.Message);
+                MessageBox.Show(dd.Message);
             }
 
             return portion;
@@ -1674,7 +1674,7 @@ namespace memo_plus
                 }
                 catch (Exception)
                 {
-                    DialogResult dr = MessageBox.Show("Bład odczytu pliku");
+                    MessageBox.Show("Bład odczytu pliku");
                 }
 
                 //Dopóki pozycja nie jest równa końcowej, kolejne ramki są sprawdzane.
