@@ -118,21 +118,21 @@ namespace memo_plus
 
         public System.IO.FileInfo[] GetBackupFiles()
         {
-            bool Create_folder_required=false;
+            bool files_listed=false;
 
             System.IO.DirectoryInfo BackupInf = new System.IO.DirectoryInfo(backup_path);
             try
             {
                 backup_files = BackupInf.GetFiles("*.RRF");
-                // This flag means the listing succeeded. If GetFiles threw, for example because
-                // the folder is missing, the folder is created and listed again.
-                Create_folder_required = true;
+                // If GetFiles threw, for example because the folder is missing, the folder is
+                // created and listed again.
+                files_listed = true;
             }
             catch (Exception)
             {
             }
 
-            if (!Create_folder_required)
+            if (!files_listed)
             {
                 try
                 {
