@@ -498,8 +498,8 @@ namespace memo_plus {
         }
 
         private void importFromCsvBt_Click(object sender, EventArgs e) {
-            bool casoOpositu = false;
-            bool casoOpositu1;
+            bool duplicatesFound = false;
+            bool isNew;
             // This is a snapshot of the entries present before the import. Duplicates are checked
             // against it only.
             List<ControlGsmAbonents> presentSubscribers = new List<ControlGsmAbonents>();
@@ -531,19 +531,19 @@ namespace memo_plus {
                         }
                         // The shared settings from this dialog are copied onto every imported
                         // entry through SubscriberSettingsSetter before anything is added.
-                        Subscriber_simple opcijonsy = new Subscriber_simple();
-                        opcijonsy.SetData(new Subscriber_simple.SubscriberSetter(SubscriberSettingsSetter));
-                        if (opcijonsy.ShowDialog() == DialogResult.OK) {
+                        Subscriber_simple settingsDialog = new Subscriber_simple();
+                        settingsDialog.SetData(new Subscriber_simple.SubscriberSetter(SubscriberSettingsSetter));
+                        if (settingsDialog.ShowDialog() == DialogResult.OK) {
                             foreach (ControlGsmAbonents ab in importedDevice.abonents) {
-                                casoOpositu1 = true;
+                                isNew = true;
                                 foreach (ControlGsmAbonents numer in presentSubscribers) {
                                     if (numer.phoneNumber == ab.phoneNumber) {
-                                        casoOpositu = true;
-                                        casoOpositu1 = false;
+                                        duplicatesFound = true;
+                                        isNew = false;
                                         break;
                                     }
                                 }
-                                if (casoOpositu1) {
+                                if (isNew) {
                                     // The list is capped at 4000 entries. Once the cap is hit, the
                                     // remaining imported entries are skipped.
                                     if (deviceData.abonents.Count < 4000) {
@@ -561,7 +561,7 @@ namespace memo_plus {
                         // The grid is redrawn even when the settings dialog was cancelled and
                         // nothing was added.
                         Refresh_abonent_list();
-                        if (casoOpositu) {
+                        if (duplicatesFound) {
                             Show_message(monitHeader, dubleMessage);
                         }
                     }
@@ -586,8 +586,8 @@ namespace memo_plus {
         }
 
         private void importFromRrfBt_Click(object sender, EventArgs e) {
-            bool casoOpositu = false;
-            bool casoOpositu1;
+            bool duplicatesFound = false;
+            bool isNew;
             List<ControlGsmAbonents> presentSubscribers = new List<ControlGsmAbonents>();
             presentSubscribers.AddRange(deviceData.abonents);
             openFileDlg.Filter = fileFilter2;
@@ -597,15 +597,15 @@ namespace memo_plus {
                     dialogowka.Set_import_screen_params(new ImportFromRrfForm.GetImportData(Load_control_data_from_file), openFileDlg.FileName, lang);
                     if (dialogowka.ShowDialog() == DialogResult.OK) {
                         foreach (ControlGsmAbonents ab in importedDevice.abonents) {
-                            casoOpositu1 = true;
+                            isNew = true;
                             foreach (ControlGsmAbonents numer in presentSubscribers) {
                                 if (numer.phoneNumber == ab.phoneNumber) {
-                                    casoOpositu = true;
-                                    casoOpositu1 = false;
+                                    duplicatesFound = true;
+                                    isNew = false;
                                     break;
                                 }
                             }
-                            if (casoOpositu1) {
+                            if (isNew) {
                                 if (deviceData.abonents.Count < 4000) {
                                     deviceData.abonents.Add(ab);
                                     dataWasChange = true;
@@ -618,7 +618,7 @@ namespace memo_plus {
                             }
                         }
                         Refresh_abonent_list();
-                        if (casoOpositu) {
+                        if (duplicatesFound) {
                             Show_message(monitHeader, dubleMessage);
                         }
                     }
@@ -941,16 +941,16 @@ namespace memo_plus {
             // A grid row is mapped to its entry by the phone number in column 2, taking the first
             // match. This relies on phone numbers being unique, which add and import enforce.
             // Returns null when no entry has that number.
-            string u = abonentsGridView.Rows[index].Cells[2].Value.ToString();
-            int f = -1;
+            string phoneNumber = abonentsGridView.Rows[index].Cells[2].Value.ToString();
+            int found = -1;
             for (int i = 0; i < deviceData.abonents.Count; i++) {
-                if (deviceData.abonents[i].phoneNumber.Equals(u)) {
-                    f = i;
+                if (deviceData.abonents[i].phoneNumber.Equals(phoneNumber)) {
+                    found = i;
                     break;
                 }
             }
-            if (f >= 0) {
-                return deviceData.abonents[f];
+            if (found >= 0) {
+                return deviceData.abonents[found];
             } else {
                 return null;
             }
@@ -961,15 +961,15 @@ namespace memo_plus {
         /// deviceData.abonents, or -1.
         /// </summary>
         private int Get_subscriber_index_from_list(int index) {
-            string u = abonentsGridView.Rows[index].Cells[2].Value.ToString();
-            int f = -1;
+            string phoneNumber = abonentsGridView.Rows[index].Cells[2].Value.ToString();
+            int found = -1;
             for (int i = 0; i < deviceData.abonents.Count; i++) {
-                if (deviceData.abonents[i].phoneNumber.Equals(u)) {
-                    f = i;
+                if (deviceData.abonents[i].phoneNumber.Equals(phoneNumber)) {
+                    found = i;
                     break;
                 }
             }
-            return f;
+            return found;
         }
 
         private void Edit_subscriber_on_list(ControlGsm subscriber) {
