@@ -185,12 +185,12 @@ namespace memo_plus
                                 break;
                             }
                         }
-                        byte[] utf8Bytes2 = new byte[receiver_lenth];
+                        byte[] receiver_bytes = new byte[receiver_lenth];
                         for (int i = 0; i < receiver_lenth; i++)
                         {
-                            utf8Bytes2[i] = file_info[i + 10];
+                            receiver_bytes[i] = file_info[i + 10];
                         }
-                        string receiver = Encoding.GetEncoding(65001).GetString(utf8Bytes2);
+                        string receiver = Encoding.GetEncoding(65001).GetString(receiver_bytes);
                        
                         context_grid_dgv.Rows.Add();
                         context_grid_dgv.Rows[context_grid_dgv.RowCount - 1].Cells["cname_cl"].Value = file;
