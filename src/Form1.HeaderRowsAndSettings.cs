@@ -185,9 +185,9 @@ namespace memo_plus
         private void oprogramie_bt_Click(object sender, EventArgs e)
         {
             // The About dialog is modal and is shown in the currently chosen language.
-            About_Form obj = new About_Form();
-            obj.SetParams(app_language);
-            obj.ShowDialog();
+            About_Form aboutForm = new About_Form();
+            aboutForm.SetParams(app_language);
+            aboutForm.ShowDialog();
         }
         #endregion
 
