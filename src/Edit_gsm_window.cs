@@ -51,7 +51,7 @@ namespace memo_plus {
         private string errorIdMess_6 = "Nie ustawiono hasła sterowania dla gościa.";
         private string dubleMessage = "Wśród importowanych abonentów byli tacy, którzy są już obecni na liście. Zostali oni pominieci w imporcie.";
         private string fileFilter = "Pliki csv (*.csv)|*.csv";
-        private string fileFilter2 = "Pliki Memo (*.rrf)|*.rrf";
+        private string memoFileFilter = "Pliki Memo (*.rrf)|*.rrf";
         private string saveMessage = "Zapisano plik";
         private string mess = "Przeszukano całą listę";
         private string saveMonit = "Dane w pliku zostały zmodyfikowane. Czy zapisać zmiany w pliku?";
@@ -590,7 +590,7 @@ namespace memo_plus {
             bool isNew;
             List<ControlGsmAbonents> presentSubscribers = new List<ControlGsmAbonents>();
             presentSubscribers.AddRange(deviceData.abonents);
-            openFileDlg.Filter = fileFilter2;
+            openFileDlg.Filter = memoFileFilter;
             if (openFileDlg.ShowDialog() == DialogResult.OK) {
                 try {
                     ImportFromRrfForm dialogowka = new ImportFromRrfForm();
@@ -721,7 +721,7 @@ namespace memo_plus {
             this.polishCharsError = Messages.polish_chars_error;
             this.dubleMessage = Messages.subscribers_doubled_message;
             this.fileFilter = Messages.export_csv_filter;
-            this.fileFilter2 = Messages.memo_file_filter;
+            this.memoFileFilter = Messages.memo_file_filter;
             this.saveMessage = Messages.file_saved_message;
             this.mess = Messages.searched_whole_list_message;
             this.saveMonit = Messages.save_changes_monit;
